@@ -1,0 +1,4 @@
+namespace CALLANOR.Controls
+{
+    public enum SERIALTYPE { SIMPLE, SECS, }
+}

@@ -1,0 +1,85 @@
+using System.IO.Ports;
+using System.Threading;
+using CALLANOR.Utils;
+using Secs4Net;
+using static CALLANOR.Controls.SerialComObject;
+using CALLANOR.UiCtrl;
+
+namespace CALLANOR.Controls
+{
+    public class SimpleSerialComObject : SerialComObject
+    {
+        public const byte SOL = 0x51;
+        private byte lastCommandSent;
+        public SecsMessageReceivedDelegate ProcessReceivedMessage;
+        public LogDelegate AppendLog;
+        public LogFileDelegate AppendToLogFile;
+        public Timer timerProcessSimpleMessage = null;
+
+        public SimpleSerialComObject()
+        {
+            timerProcessSimpleMessage = new Timer(this.timerMessageProcessorCallback, null, 0, 50);
+        }
+
+        public override void FlushBuffer()
+        {
+            base.FlushBuffer();
+            LastCharacterRecieved = 0;
+            LastCharacterRead = 0;
+        }
+
+        public void timerMessageProcessorCallback(object state)
+        {
+            if (LastCharacterRecieved == LastCharacterRead) return;
+
+            byte c = 0;
+            while (ReceiveRawDataSize < 255)
+            {
+                if (LastCharacterRecieved == LastCharacterRead) return;
+                c = GetLastChar();
+                switch (c)
+                {
+                    case 10: // nl
+                    case 13: // cr
+                        ProcessReceivedMessage?.Invoke(ReceiveRawData, ReceiveRawDataSize);
+                        ReceiveRawDataSize = 0;
+                        return;
+                    case 6: // ack
+                        AppendLog?.Invoke(LOGTYPE.INFO, LOGSESSION.SIMPLE, DIRECTION.GOOUT, "Ping rely 0x6");
+                        ReceiveRawDataSize = 0;
+                        return;
+                    case 7:
+                        Write((byte)6);
+                        ReceiveRawDataSize = 0;
+                        return;
+                    default:
+                        ReceiveRawData[ReceiveRawDataSize] = c;
+                        ReceiveRawDataSize++;
+                        break;
+                }
+            }
+        }
+
+        public void recievedPingReply()
+        {
+            sendSingleCharacterCommand("Sending PING command 0x7", (byte)7);
+        }
+
+        //send a command to the serial device.
+        public void sendSingleCharacterCommand(string NotificationString, byte CharacterValue)
+        {
+            var sendString = "";
+            sendString += ((char)CharacterValue).ToString();
+            if (Write(CharacterValue))
+            {
+                AppendLog?.Invoke(LOGTYPE.INFO, LOGSESSION.SIMPLE, DIRECTION.GOOUT, NotificationString);
+            }
+            else
+            {
+                AppendLog?.Invoke(LOGTYPE.ERROR, LOGSESSION.SIMPLE, DIRECTION.NONE, "Can't send data thru Simple Serial COM.");
+            }
+
+            lastCommandSent = CharacterValue;
+        }
+    }
+}

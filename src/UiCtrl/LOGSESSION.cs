@@ -1,0 +1,12 @@
+namespace CALLANOR.UiCtrl
+{
+    public enum LOGSESSION
+    {
+        HSMS,
+        SECS1,
+        SIMPLE,
+        OPC,
+        GCODE,
+        SYSTEM
+    }
+}

@@ -1,0 +1,10 @@
+namespace CALLANOR.UiCtrl
+{
+    public enum LOGTYPE
+    {
+        CONTENT,
+        INFO,
+        WARNING,
+        ERROR
+    }
+}

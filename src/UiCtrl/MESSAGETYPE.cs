@@ -1,0 +1,10 @@
+namespace CALLANOR.UiCtrl
+{
+    public enum MESSAGETYPE
+    {
+        INFO,
+        WARNING,
+        ERROR,
+        QUESTION
+    }
+}

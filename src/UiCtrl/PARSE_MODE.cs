@@ -1,0 +1,9 @@
+namespace CALLANOR.UiCtrl
+{
+    public enum PARSE_MODE
+    {
+        GCODE,
+        POINTCLOUD,
+        OTHER
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using System.Threading;
+using CALLANOR.UiCtrl;
+
+namespace CALLANOR.Utils
+{
+    public class LogWriter
+    {
+        static ReaderWriterLock locker = new ReaderWriterLock();
+
+        public static void WriteLog(LOGSESSION session, LOGTYPE type, DIRECTION dir, string log)
+        {
+            string documentPat = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            string folderPath = documentPat + "/CALLANOR";
+            if (Directory.Exists(folderPath) == false) Directory.CreateDirectory(folderPath);
+            string logPat = folderPath + "/" + session.ToString().ToLower() + ".log";
+
+            if (locker.IsWriterLockHeld) return;
+            try
+            {
+                locker.AcquireWriterLock(int.MaxValue);
+                using (StreamWriter sw = File.AppendText(logPat))
+                {
+                    sw.WriteLine(DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "," + type.ToString() + "," + dir.ToString() + "," + log);
+                }
+            }
+            finally { locker.ReleaseWriterLock(); }
+        }
+    }
+}
