@@ -2,6 +2,8 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 using Secs4Net;
+using CALLANOR.Controls;
+using CALLANOR.UiCtrl;
 
 namespace CALLANOR
 {

@@ -49,7 +49,7 @@ namespace CALLANOR.Control
             // size is this byte plus 3, e.g. 10 gives 13 bytes, the last two being the checksum.
             int aLength = Convert.ToInt32(RawData[0])+3;
             
-            if(RawData.Length < 14)  // 小於14 byte的資料 ( 不符合SECS規格 ) 
+            if(RawData.Length < 13)  // 小於13 byte的資料 ( 不符合SECS規格 ) 
                 return false;
 
             if(aLength >= 300)
@@ -75,8 +75,8 @@ namespace CALLANOR.Control
             SystemByte3       = RawData[9];
             SystemByte4       = RawData[10];
 
-            // Checksum is little-endian, low byte first, e.g. 0x34, 0x12 gives 0x1234.
-            CheckSum          = RawData[aLength-2] + RawData[aLength-1]*256;
+            // Checksum is big-endian, high byte first, e.g. 0x12, 0x34 gives 0x1234.
+            CheckSum          = RawData[aLength-2]*256 + RawData[aLength-1];
 
             return true;
         }

@@ -264,7 +264,10 @@ namespace CALLANOR.Controls
 
         public void UpdateWorkingVariableData()
         {
-            
+            if (!IsStarted)
+                return;
+            foreach (System.Reflection.PropertyInfo property in typeof(WorkingVariableStructure).GetProperties())
+                writeVariable(property.Name, property.GetValue(WorkingVariable).ToString());
         }
 
     }

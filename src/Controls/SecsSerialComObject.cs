@@ -77,8 +77,8 @@ namespace CALLANOR.Controls
         public int receiveid = 0;
         public int my_device_id = 1;
 
-        public SecsSerialData LastMessageReceived = new SecsSerialData();
-        public SecsSerialData LastMessageSent = new SecsSerialData();
+        public Control.SecsSerialData LastMessageReceived = new Control.SecsSerialData();
+        public Control.SecsSerialData LastMessageSent = new Control.SecsSerialData();
 
         public int lastrcvd_length = 0;
         public int lastrcvd_stream = 0;

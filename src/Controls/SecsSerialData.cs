@@ -1,5 +1,6 @@
 using System;
 using Secs4Net;
+using SmlHelper;
 using static CALLANOR.MainForm;
 using CALLANOR.Utils;
 

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace CALLANOR.UiCtrl
 {
-    public class DoubleBufferPanel : Control
+    public class DoubleBufferPanel : System.Windows.Forms.Control
     {
         public DoubleBufferPanel()
         {

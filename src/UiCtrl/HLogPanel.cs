@@ -360,7 +360,7 @@ namespace CALLANOR.UiCtrl
             LogMessage tmp = GetLogbyPos(new Point(e.X, e.Y));
             if (tmp != null && tmp.Message.Length > 100)
             {
-                toolTip.Show(tmp.Message, this, this.PointToClient(Control.MousePosition), Int32.MaxValue);
+                toolTip.Show(tmp.Message, this, this.PointToClient(System.Windows.Forms.Control.MousePosition), Int32.MaxValue);
             }
             else
             {

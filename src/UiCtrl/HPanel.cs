@@ -54,7 +54,7 @@ namespace CALLANOR.UiCtrl
                 Size sz = this.SizeFromClientSize(this.ClientSize);
                 ScrollMax = 0;
                 ControlStartPos = float.MaxValue;
-                foreach (Control cl in this.Controls)
+                foreach (System.Windows.Forms.Control cl in this.Controls)
                 {
                     if (ScrollMax < cl.Bottom) ScrollMax = cl.Bottom;
                     if (ControlStartPos > cl.Top) ControlStartPos = cl.Top;
@@ -141,7 +141,7 @@ namespace CALLANOR.UiCtrl
 
         void MoveControls(float delta)
         {
-            foreach(Control cl in this.Controls)
+            foreach (System.Windows.Forms.Control cl in this.Controls)
             {
                 cl.Top = (int)cl.Tag - (int)delta;
             }

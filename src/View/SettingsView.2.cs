@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using HsmSystem.Error;
 using CALLANOR.Control;
-using CALLANOR.Error;
-using CALLANOR.Utility;
-using CALLANOR.Viewud;
 
 namespace CALLANOR.View
 {

@@ -5,12 +5,8 @@ using System.Runtime.Serialization.Formatters.Soap;
 using System.Windows.Forms;
 
 using Secs4Net;
-using CALLANOR.Module;
-using CALLANOR.Presenter;
 using CALLANOR.UiCtrl;
-using CALLANOR.Object;
 
-using SmlHelper.Dto;
 using System.Runtime.Caching;
 
 namespace CALLANOR.View

@@ -669,7 +669,7 @@ namespace CALLANOR.View
             this.btnIdentifyGenerator.Padding = new System.Windows.Forms.Padding(3);
             this.btnIdentifyGenerator.Size = new System.Drawing.Size(232, 23);
             this.btnIdentifyGenerator.TabIndex = 2;
-            this.btnIdentifyGenerator.Tag = "8";
+            this.btnIdentifyGenerator.Tag = "9";
             this.btnIdentifyGenerator.Text = "Identify Generator I0";
             this.btnIdentifyGenerator.ToolTipText = "Connect";
             this.btnIdentifyGenerator.UseVisualStyleBackColor = false;

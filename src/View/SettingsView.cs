@@ -6,8 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 
 using CALLANOR.UiCtrl;
-using CALLANOR.CommonLib;
-using SecsCommLib;
 
 using Secs4Net;
 
