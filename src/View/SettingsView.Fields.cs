@@ -5,6 +5,13 @@ namespace CALLANOR.View
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Timer timerGuiUpdate;
         private System.Windows.Forms.Timer timerLoopback;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
+        }
+
         private CALLANOR.UiCtrl.HImageButton btClean;
         private CALLANOR.UiCtrl.HImageButton btFirstLog;
         private CALLANOR.UiCtrl.HImageButton btLastLog;

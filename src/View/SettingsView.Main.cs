@@ -45,8 +45,6 @@ namespace CALLANOR.View
             WireLinks();
             ShowSettings();
             ShowRecipe();
-            rdoFuncSecsSerial.Checked = true;
-            rdoManualSend.Checked = true;
             ShowFunctionPanels();
             lblGeneralLog_Click(lblGeneralLog, EventArgs.Empty);
         }
