@@ -170,7 +170,8 @@ def sml(item):
         return '<A "%s">' % val
     if fmt == 'B':
         return '<B' + ''.join(' 0x%02X' % b for b in val) + '>'
-    return '<%s%s>' % (fmt, ''.join(' %s' % v for v in val))
+    vals = val if isinstance(val, (list, tuple)) else [val]
+    return '<%s%s>' % (fmt, ''.join(' %s' % v for v in vals))
 
 
 def text_of(item):
