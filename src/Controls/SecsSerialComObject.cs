@@ -294,8 +294,9 @@ namespace CALLANOR.Controls
                 {
                     secs1_flag = 0x00;
                     secssendfail++;
-                    AppendLog?.Invoke(
-                        LOGTYPE.ERROR, LOGSESSION.SECS1, DIRECTION.NONE, "SECSII Send TIMEOUT");
+                    MainForm.main.statisticsData.SecsSendMessageTimeoutErrorNum++;
+                    MainForm.main.statisticsData.SecsSendMessageTotalErrorNum++;
+                    reportError("SECSII Send TIMEOUT");
                 }
                 else
                 {

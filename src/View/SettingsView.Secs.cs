@@ -435,8 +435,8 @@ namespace CALLANOR.View
             etLastRcvFunc.Text = received.Function.ToString();
             etLastSentStream.Text = sent.Stream.ToString();
             etLastSentFunc.Text = sent.Function.ToString();
-            etRcvSystemBytes.Text = Global.RawDataInHexToString(new byte[] { received.SystemByte1, received.SystemByte2, received.SystemByte3, received.SystemByte4 }, 4);
-            etXmtSystemBytes.Text = Global.RawDataInHexToString(new byte[] { sent.SystemByte1, sent.SystemByte2, sent.SystemByte3, sent.SystemByte4 }, 4);
+            etRcvSystemBytes.Text = ((received.SystemByte1 << 24) | (received.SystemByte2 << 16) | (received.SystemByte3 << 8) | received.SystemByte4).ToString();
+            etXmtSystemBytes.Text = ((sent.SystemByte1 << 24) | (sent.SystemByte2 << 16) | (sent.SystemByte3 << 8) | sent.SystemByte4).ToString();
         }
 
         #endregion
@@ -484,7 +484,7 @@ namespace CALLANOR.View
 
         private void panelLogFile_Click(object sender, EventArgs e)
         {
-            LogMessage message = panelLogFile.GetLogbyPos(panelLogFile.PointToClient(MousePosition));
+            LogMessage message = panelLogFile.SelectedItem;
             if (message == null) return;
             if (message.data == null)
                 Main.ShowMessage(MESSAGETYPE.INFO, message.Message);
