@@ -8,7 +8,7 @@
  * reports DSR, CTS and CD asserted. Every other call passes through unchanged.
  *
  * Build: gcc -shared -fPIC -o libptyserial.so ptyserial.c -ldl
- * Use:   LD_PRELOAD=/path/to/libptyserial.so mono program.exe
+ * Use:   LD_PRELOAD=$PWD/libptyserial.so mono program.exe
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
