@@ -327,6 +327,7 @@ namespace CALLANOR.View
                 data.CurrentCpuTempTime = now;
                 lblTemp.Text = "CPU " + data.CurrentCpuTemperature.ToString("0.0") + " °C";
             }
+            else lblTemp.Text = "CPU -- °C";
             data.CurrentMemoryUsage = Process.GetCurrentProcess().WorkingSet64 / (1024f * 1024f);
             if (data.CurrentMemoryUsage > data.MaxMemoryUsage)
             {
