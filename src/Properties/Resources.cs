@@ -1,5 +1,5 @@
+using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 
 namespace CALLANOR.Properties
 {
@@ -9,12 +9,19 @@ namespace CALLANOR.Properties
     /// </summary>
     internal static class Resources
     {
+        private static readonly Dictionary<string, Bitmap> loaded = new Dictionary<string, Bitmap>();
+
+        // Each image is decoded once: the log panels ask for their icons on every painted row.
         private static Bitmap Load(string name)
         {
-            using (Stream stream = typeof(Resources).Assembly.GetManifestResourceStream("CALLANOR.Resources." + name + ".png"))
+            Bitmap image;
+            if (!loaded.TryGetValue(name, out image))
             {
-                return new Bitmap(stream);
+                // The stream stays open, as GDI+ reads from it for the bitmap's lifetime.
+                image = new Bitmap(typeof(Resources).Assembly.GetManifestResourceStream("CALLANOR.Resources." + name + ".png"));
+                loaded[name] = image;
             }
+            return image;
         }
 
         internal static Bitmap backward { get { return Load("backward"); } }

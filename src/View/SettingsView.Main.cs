@@ -19,7 +19,6 @@ namespace CALLANOR.View
         private static readonly int[] BaudRates = { 1200, 2400, 4800, 9600, 19200, 38400, 57600, 115200 };
         private static readonly int[] LoopbackIntervals = { 1, 2, 5, 10, 30, 60 };
 
-        private bool showingSettings = false;
         private bool logInHex = false;
         private float cpuTemperatureSum = 0;
         private float memoryUsageSum = 0;
@@ -137,51 +136,54 @@ namespace CALLANOR.View
 
         private void btnSaveToFile_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dialog = new SaveFileDialog())
-            {
-                dialog.InitialDirectory = Global.GetDocumentFolder();
-                dialog.Filter = "Settings (*.xml)|*.xml|All files (*.*)|*.*";
-                if (dialog.ShowDialog() == DialogResult.OK) SaveSettings(dialog.FileName);
-            }
+            string path = AskFileName(new SaveFileDialog(), "Settings (*.xml)|*.xml");
+            if (path != null) SaveSettings(path);
         }
 
         private void SaveSettings(string path)
         {
-            try
-            {
-                Settings.Save(path);
-                Main.ShowMessage(MESSAGETYPE.INFO, "Settings saved: " + Path.GetFileName(path));
-            }
-            catch (Exception ex)
-            {
-                Main.ShowMessage(MESSAGETYPE.ERROR, "Settings not saved: " + ex.Message);
-            }
+            ReportFileAction("Settings saved", "Settings not saved", path, () => Settings.Save(path));
         }
 
         private void btnLoadSettings_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
+            string path = AskFileName(new OpenFileDialog(), "Settings (*.xml)|*.xml");
+            if (path == null) return;
+            ReportFileAction("Settings loaded", "Settings not loaded", path, () =>
+            {
+                Main.settings = SettingsData.Load(path);
+                ShowSettings();
+            });
+        }
+
+        /// <summary>Asks for a file, starting in the document folder; null when cancelled.</summary>
+        private static string AskFileName(FileDialog dialog, string filter)
+        {
+            using (dialog)
             {
                 dialog.InitialDirectory = Global.GetDocumentFolder();
-                dialog.Filter = "Settings (*.xml)|*.xml|All files (*.*)|*.*";
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                try
-                {
-                    Main.settings = SettingsData.Load(dialog.FileName);
-                    ShowSettings();
-                    Main.ShowMessage(MESSAGETYPE.INFO, "Settings loaded: " + Path.GetFileName(dialog.FileName));
-                }
-                catch (Exception ex)
-                {
-                    Main.ShowMessage(MESSAGETYPE.ERROR, "Settings not loaded: " + ex.Message);
-                }
+                dialog.Filter = filter + "|All files (*.*)|*.*";
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+            }
+        }
+
+        /// <summary>Runs a file action and says in the banner whether it worked.</summary>
+        private void ReportFileAction(string done, string failed, string path, Action action)
+        {
+            try
+            {
+                action();
+                Main.ShowMessage(MESSAGETYPE.INFO, done + ": " + Path.GetFileName(path));
+            }
+            catch (Exception ex)
+            {
+                Main.ShowMessage(MESSAGETYPE.ERROR, failed + ": " + ex.Message);
             }
         }
 
         /// <summary>Shows the settings' values in the view.</summary>
         private void ShowSettings()
         {
-            showingSettings = true;
             etDeviceID.Text = Settings.DeviceID.ToString();
             etTimer1ReLoadValue.Text = Settings.Secs1Timer1_ReLoadValue.ToString();
             etTimer2ReLoadValue.Text = Settings.Secs1Timer2_ReLoadValue.ToString();
@@ -205,7 +207,6 @@ namespace CALLANOR.View
             chkHsmsInLog.Checked = Settings.HsmsInLog;
             chkHsmsOutLog.Checked = Settings.HsmsOutLog;
             ShowMessageFilter();
-            showingSettings = false;
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
@@ -241,15 +242,7 @@ namespace CALLANOR.View
         private void lblTemp_Click(object sender, EventArgs e)
         {
             string path = Global.GetDocumentFolder() + "/statistics_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv";
-            try
-            {
-                Main.statisticsData.WriteFile(path);
-                Main.ShowMessage(MESSAGETYPE.INFO, "Statistics written: " + Path.GetFileName(path));
-            }
-            catch (Exception ex)
-            {
-                Main.ShowMessage(MESSAGETYPE.ERROR, "Statistics not written: " + ex.Message);
-            }
+            ReportFileAction("Statistics written", "Statistics not written", path, () => Main.statisticsData.WriteFile(path));
         }
 
         #endregion

@@ -71,23 +71,23 @@ namespace CALLANOR.View
 
         private void btnConnectRss01_Click(object sender, EventArgs e)
         {
-            if (Main.secsSerialCom.IsOpen)
-            {
-                Main.secsSerialCom.Close();
-                AddLog(LOGTYPE.INFO, LOGSESSION.SECS1, DIRECTION.NONE, "RSS01 closed.");
-            }
-            else ConnectRss01();
-            UpdateStatusPanels();
+            ToggleSerial(Main.secsSerialCom, ConnectRss01, LOGSESSION.SECS1, "RSS01");
         }
 
         private void btnConnectRss02_Click(object sender, EventArgs e)
         {
-            if (Main.simpleSerialCom.IsOpen)
+            ToggleSerial(Main.simpleSerialCom, ConnectRss02, LOGSESSION.SIMPLE, "RSS02");
+        }
+
+        /// <summary>Closes an open serial line, or opens a closed one.</summary>
+        private void ToggleSerial(SerialComObject com, Action connect, LOGSESSION session, string name)
+        {
+            if (com.IsOpen)
             {
-                Main.simpleSerialCom.Close();
-                AddLog(LOGTYPE.INFO, LOGSESSION.SIMPLE, DIRECTION.NONE, "RSS02 closed.");
+                com.Close();
+                AddLog(LOGTYPE.INFO, session, DIRECTION.NONE, name + " closed.");
             }
-            else ConnectRss02();
+            else connect();
             UpdateStatusPanels();
         }
 
@@ -456,25 +456,21 @@ namespace CALLANOR.View
 
         private void btnOpenLogFile_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
+            string path = AskFileName(new OpenFileDialog(), "Log files (*.log)|*.log");
+            if (path == null) return;
+            panelLogFile.RemoveAll();
+            foreach (string line in File.ReadAllLines(path))
             {
-                dialog.InitialDirectory = Global.GetDocumentFolder();
-                dialog.Filter = "Log files (*.log)|*.log|All files (*.*)|*.*";
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                panelLogFile.RemoveAll();
-                foreach (string line in File.ReadAllLines(dialog.FileName))
+                // Shown only: AddLog would write the lines to the log files again.
+                panelLogFile.AddLogMessage(new LogMessage
                 {
-                    // Shown only: AddLog would write the lines to the log files again.
-                    panelLogFile.AddLogMessage(new LogMessage
-                    {
-                        Index = panelLogFile.LastIndex++,
-                        Type = line.Contains(",ERROR,") ? LOGTYPE.ERROR : LOGTYPE.INFO,
-                        Session = LOGSESSION.SYSTEM,
-                        Message = line
-                    });
-                }
-                panelLogFile.GotoFirst();
+                    Index = panelLogFile.LastIndex++,
+                    Type = line.Contains(",ERROR,") ? LOGTYPE.ERROR : LOGTYPE.INFO,
+                    Session = LOGSESSION.SYSTEM,
+                    Message = line
+                });
             }
+            panelLogFile.GotoFirst();
         }
 
         private void btnClearLogFile_Click(object sender, EventArgs e)

@@ -182,43 +182,25 @@ namespace CALLANOR.View
 
         private void btnRecipeSaveToFile_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dialog = new SaveFileDialog())
+            string path = AskFileName(new SaveFileDialog(), "Recipe (*.rcp)|*.rcp");
+            if (path == null) return;
+            ReportFileAction("Recipe saved", "Recipe not saved", path, () =>
             {
-                dialog.InitialDirectory = Global.GetDocumentFolder();
-                dialog.Filter = "Recipe (*.rcp)|*.rcp|All files (*.*)|*.*";
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                try
-                {
-                    using (FileStream stream = new FileStream(dialog.FileName, FileMode.Create))
-                        new SoapFormatter().Serialize(stream, Main.RecipeVaribles);
-                    Main.ShowMessage(MESSAGETYPE.INFO, "Recipe saved: " + Path.GetFileName(dialog.FileName));
-                }
-                catch (Exception ex)
-                {
-                    Main.ShowMessage(MESSAGETYPE.ERROR, "Recipe not saved: " + ex.Message);
-                }
-            }
+                using (FileStream stream = new FileStream(path, FileMode.Create))
+                    new SoapFormatter().Serialize(stream, Main.RecipeVaribles);
+            });
         }
 
         private void btnRecipeLoadFromFile_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
+            string path = AskFileName(new OpenFileDialog(), "Recipe (*.rcp)|*.rcp");
+            if (path == null) return;
+            ReportFileAction("Recipe loaded", "Recipe not loaded", path, () =>
             {
-                dialog.InitialDirectory = Global.GetDocumentFolder();
-                dialog.Filter = "Recipe (*.rcp)|*.rcp|All files (*.*)|*.*";
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                try
-                {
-                    using (FileStream stream = new FileStream(dialog.FileName, FileMode.Open))
-                        Main.RecipeVaribles = (RecipeVariableStructures)new SoapFormatter().Deserialize(stream);
-                    ShowRecipe();
-                    Main.ShowMessage(MESSAGETYPE.INFO, "Recipe loaded: " + Path.GetFileName(dialog.FileName));
-                }
-                catch (Exception ex)
-                {
-                    Main.ShowMessage(MESSAGETYPE.ERROR, "Recipe not loaded: " + ex.Message);
-                }
-            }
+                using (FileStream stream = new FileStream(path, FileMode.Open))
+                    Main.RecipeVaribles = (RecipeVariableStructures)new SoapFormatter().Deserialize(stream);
+                ShowRecipe();
+            });
         }
 
         private HPanel[] VariableSubPanels
