@@ -229,16 +229,16 @@ def simple_command(line):
     elif line == 'D0':
         with AMP.lock:
             return ['D,' + ','.join(map(str, AMP.recipe)), 'F,' + ','.join(map(str, AMP.freqs))]
-    elif line[:2] in ('U,', 'F,'):  # U: the recipe; F: the eight frequencies
+    elif line[:2] == 'U,':  # the recipe
         try:
             values = [int(v) for v in line.split(',')[1:]]
         except ValueError:
             values = []
-        if len(values) != (5 if line[0] == 'U' else 8):
-            return ['ERR bad %s line: %s' % (line[0], shown)]
+        if len(values) != 5:
+            return ['ERR bad U line: ' + shown]
         with AMP.lock:
-            setattr(AMP, 'recipe' if line[0] == 'U' else 'freqs', values)
-        return ['OK ' + line[0]]
+            AMP.recipe = values
+        return ['OK U']
     else:
         return ['ERR unknown command: ' + shown]
     return ['OK ' + line]

@@ -141,7 +141,7 @@ namespace CALLANOR.UiCtrl
 
         void MoveControls(float delta)
         {
-            foreach (System.Windows.Forms.Control cl in this.Controls)
+            foreach(System.Windows.Forms.Control cl in this.Controls)
             {
                 cl.Top = (int)cl.Tag - (int)delta;
             }

@@ -11,7 +11,10 @@ namespace CALLANOR.Utils
 
         public static void WriteLog(LOGSESSION session, LOGTYPE type, DIRECTION dir, string log)
         {
-            string logPat = Global.GetDocumentFolder() + "/" + session.ToString().ToLower() + ".log";
+            string documentPat = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            string folderPath = documentPat + "/CALLANOR";
+            if (Directory.Exists(folderPath) == false) Directory.CreateDirectory(folderPath);
+            string logPat = folderPath + "/" + session.ToString().ToLower() + ".log";
 
             if (locker.IsWriterLockHeld) return;
             try

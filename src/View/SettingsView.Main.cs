@@ -66,7 +66,7 @@ namespace CALLANOR.View
         }
 
         /// <summary>Adds a line to the message log from any thread; in/out logs follow each link's boxes.</summary>
-        public void AddLog(LOGTYPE type, LOGSESSION session, DIRECTION dir, string log, byte[] data = null, int size = 0)
+        private void AddLog(LOGTYPE type, LOGSESSION session, DIRECTION dir, string log, byte[] data = null, int size = 0)
         {
             if (InvokeRequired)
             {
@@ -213,9 +213,7 @@ namespace CALLANOR.View
         {
             string current = RevisionHistory.GetCurrentVersion();
             string latest = RevisionHistory.GetLatestVersion().Trim();
-            if (latest.Length == 0)
-                Main.ShowMessage(MESSAGETYPE.WARNING, "Could not read the latest version.");
-            else if (RevisionHistory.CheckForUpdates(current, latest))
+            if (RevisionHistory.CheckForUpdates(current, latest))
                 Main.ShowMessage(MESSAGETYPE.INFO, "Version " + current + " is up to date.");
             else
                 Main.ShowMessage(MESSAGETYPE.WARNING, "Version " + latest + " is available.");
@@ -341,25 +339,19 @@ namespace CALLANOR.View
             etMaxMemUsage.Text = data.MaxMemoryUsage.ToString("0.0");
             etMaxMemUsageTime.Text = TimeText(data.MaxMemoryUsageTime);
             etMeanMemUsage.Text = data.MeanMemoryUsage.ToString("0.0");
-            etSecsRcvNum.Text = (data.SecsReceivedMessageNum + data.HsmsReceivedMessageNum).ToString();
-            etSecsRcvTime.Text = TimeText(Later(data.LastSecsReceivedMessageTime, data.LastHsmsReceivedMessageTime));
+            etSecsRcvNum.Text = data.SecsReceivedMessageNum.ToString();
+            etSecsRcvTime.Text = TimeText(data.LastSecsReceivedMessageTime);
             etSecsRcvTotalError.Text = data.SecsReceivedMessageTotalErrorNum.ToString();
             etSecsRcvCheckSumError.Text = data.SecsReceivedMessageCheckSumErrorNum.ToString();
             etSecsRcvTimeoutError.Text = data.SecsReceivedMessageTimeoutErrorNum.ToString();
-            etSecsXmtNum.Text = (data.SecsSentMessageNum + data.HsmsSentMessageNum).ToString();
-            etSecsXmtTime.Text = TimeText(Later(data.LastSecsSentMessageTime, data.LastHsmsSentMessageTime));
+            etSecsXmtNum.Text = data.SecsSentMessageNum.ToString();
+            etSecsXmtTime.Text = TimeText(data.LastSecsSentMessageTime);
             etSecsXmtTotalError.Text = data.SecsSendMessageTotalErrorNum.ToString();
             etSecsXmtTimeoutError.Text = data.SecsSendMessageTimeoutErrorNum.ToString();
             etSimpleRcvNum.Text = data.SimpleReceivedMessageNum.ToString();
             etSimpleRcvTime.Text = TimeText(data.LastSimpleReceivedMessageTime);
-            etSimpleRcvTotalError.Text = "0";
             etSimpleXmtNum.Text = data.SimpleSentMessageNum.ToString();
             etSimpleXmtTime.Text = TimeText(data.LastSimpleSentMessageTime);
-        }
-
-        private static DateTime Later(DateTime a, DateTime b)
-        {
-            return a > b ? a : b;
         }
 
         private static string TimeText(DateTime time)

@@ -240,7 +240,7 @@ namespace CALLANOR.View
         /// A SECS-I block: [length][device id 2][W|stream][function][E|block 2][system bytes 4]
         /// [body][checksum 2, high byte first, the sum of bytes 1..length].
         /// </summary>
-        public byte[] BuildSecsBlock(byte stream, byte function, bool wbit, byte[] body)
+        private byte[] BuildSecsBlock(byte stream, byte function, bool wbit, byte[] body)
         {
             int length = 10 + body.Length;
             byte[] block = new byte[length + 3];
@@ -357,7 +357,7 @@ namespace CALLANOR.View
         }
 
         /// <summary>A message reaches the log when its filter box is checked; S9F* stands for all of stream 9.</summary>
-        public bool IsMessageShown(string name)
+        private bool IsMessageShown(string name)
         {
             string[] shown = Settings.MessageFilter.Split(',');
             HCheckBox box = FilterBoxes.FirstOrDefault(b => b.Text == name || (b.Text == "S9F*" && name.StartsWith("S9F")));
@@ -451,7 +451,18 @@ namespace CALLANOR.View
                 BeginInvoke((MethodInvoker)delegate { AppendToLogFile(type, session, dir, log, copy, size); });
                 return;
             }
-            panelLogFile.AddLog(type, session, dir, log, data, size);
+            // Shown only: AddLog has written the line to the log file already.
+            panelLogFile.AddLogMessage(new LogMessage
+            {
+                Index = panelLogFile.LastIndex++,
+                DateTime = DateTime.Now,
+                Type = type,
+                Session = session,
+                Direction = dir,
+                Message = log,
+                data = data?.Take(size == 0 ? data.Length : size).ToArray()
+            });
+            panelLogFile.GotoLast();
         }
 
         private void btnOpenLogFile_Click(object sender, EventArgs e)
@@ -465,7 +476,7 @@ namespace CALLANOR.View
                 panelLogFile.AddLogMessage(new LogMessage
                 {
                     Index = panelLogFile.LastIndex++,
-                    Type = line.Contains(",ERROR,") ? LOGTYPE.ERROR : LOGTYPE.INFO,
+                    Type = line.Contains(",ERROR,") ? LOGTYPE.ERROR : LOGTYPE.CONTENT,
                     Session = LOGSESSION.SYSTEM,
                     Message = line
                 });

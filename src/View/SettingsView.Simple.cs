@@ -46,7 +46,7 @@ namespace CALLANOR.View
         }
 
         /// <summary>Sends one Simple command ended by CR.</summary>
-        public void SendSimpleCommand(string command)
+        private void SendSimpleCommand(string command)
         {
             if (Main.simpleSerialCom.Write(command + "\r"))
             {

@@ -31,7 +31,6 @@ namespace Secs4Net
     public class Item
     {
         private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
-        private static readonly Item[] NoItems = new Item[0];
 
         private readonly Item[] _items;
         private readonly string _text;
@@ -47,61 +46,12 @@ namespace Secs4Net
 
         public SecsFormat Format { get; }
 
-        /// <summary>Number of sub-items (list), characters (text) or values (arrays).</summary>
-        public int Count => _items?.Length ?? _text?.Length ?? _values.Length;
-
-        public IReadOnlyList<Item> Items =>
-            _items ?? throw new InvalidOperationException($"{Format} item has no sub-items.");
-
-        public static Item L(params Item[] items) => new Item(SecsFormat.List, items: items ?? NoItems);
-        public static Item A(string text) => new Item(SecsFormat.ASCII, text: text ?? string.Empty);
-        public static Item B(params byte[] values) => Values(SecsFormat.Binary, values);
-        public static Item Boolean(params bool[] values) => Values(SecsFormat.Boolean, values);
-        public static Item U1(params byte[] values) => Values(SecsFormat.U1, values);
-        public static Item U2(params ushort[] values) => Values(SecsFormat.U2, values);
-        public static Item U4(params uint[] values) => Values(SecsFormat.U4, values);
-        public static Item U8(params ulong[] values) => Values(SecsFormat.U8, values);
-        public static Item I1(params sbyte[] values) => Values(SecsFormat.I1, values);
-        public static Item I2(params short[] values) => Values(SecsFormat.I2, values);
-        public static Item I4(params int[] values) => Values(SecsFormat.I4, values);
-        public static Item I8(params long[] values) => Values(SecsFormat.I8, values);
-        public static Item F4(params float[] values) => Values(SecsFormat.F4, values);
-        public static Item F8(params double[] values) => Values(SecsFormat.F8, values);
-
-        private static Item Values(SecsFormat format, Array values) =>
-            new Item(format, values: values ?? Array.CreateInstance(ElementType(format), 0));
-
-        /// <summary>Text of an ASCII or JIS8 item.</summary>
-        public string GetString() =>
-            _text ?? throw new InvalidOperationException($"{Format} item is not a text item.");
-
-        /// <summary>First value of an array item, converted to T when the element type differs.</summary>
-        public T GetValue<T>()
-        {
-            if (_values == null || _values.Length == 0)
-                throw new InvalidOperationException($"{Format} item has no value.");
-            return Convert<T>(_values.GetValue(0));
-        }
-
-        /// <summary>A copy of the values of an array item, converted to T when the element type differs.</summary>
-        public T[] GetValues<T>()
-        {
-            if (_values == null)
-                throw new InvalidOperationException($"{Format} item has no values.");
-            if (_values is T[] same)
-                return (T[])same.Clone();
-            return _values.Cast<object>().Select(Convert<T>).ToArray();
-        }
-
         public override string ToString()
         {
             var sb = new StringBuilder();
             WriteSml(sb, 0);
             return sb.ToString();
         }
-
-        private static T Convert<T>(object value) =>
-            value is T t ? t : (T)System.Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
 
         private void WriteSml(StringBuilder sb, int indent)
         {

@@ -31,7 +31,7 @@ namespace SmlHelper
                     return null;
                 }
             }
-            return new SecsMessage((byte)(block[3] & 0x7F), block[4], null, item, (block[3] & 0x80) != 0);
+            return new SecsMessage((byte)(block[3] & 0x7F), block[4], item, (block[3] & 0x80) != 0);
         }
     }
 }

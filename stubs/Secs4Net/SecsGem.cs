@@ -1,30 +1,25 @@
 // Stand-in for the Secs4Net library (not served by NuGet): only the members this project calls.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using System.Threading.Tasks;
 
 namespace Secs4Net
 {
     /// <summary>HSMS (SEMI E37) single-session connection over TCP, passive or active.</summary>
     public sealed class SecsGem : IDisposable
     {
-        private const int T3 = 45000, T5 = 5000, LinktestInterval = 60000, MaxFrameLength = 16 << 20;
+        private const int T5 = 5000, LinktestInterval = 60000, MaxFrameLength = 16 << 20;
         private const byte Data = 0, SelectReq = 1, SelectRsp = 2, LinktestReq = 5, LinktestRsp = 6, SeparateReq = 9;
 
         private readonly IPAddress _ip;
         private readonly int _port;
         private readonly bool _isActive;
-        private readonly Action<SecsMessage, Action<SecsMessage>> _primaryMessageHandler;
         private readonly SecsTracer _tracer;
         private readonly int _receiveBufferSize;
         private readonly ManualResetEvent _stop = new ManualResetEvent(false);
-        private readonly ConcurrentDictionary<int, TaskCompletionSource<SecsMessage>> _pending =
-            new ConcurrentDictionary<int, TaskCompletionSource<SecsMessage>>();
         private readonly object _sync = new object();
         private readonly object _writeLock = new object();
         private readonly Timer _linktestTimer;
@@ -43,7 +38,6 @@ namespace Secs4Net
             _ip = ip ?? throw new ArgumentNullException(nameof(ip));
             _port = port;
             _isActive = isActive;
-            _primaryMessageHandler = primaryMessageHandler;
             _tracer = tracer ?? new SecsTracer();
             _receiveBufferSize = receiveBufferSize > 0 ? receiveBufferSize : 0x4000;
             _linktestTimer = new Timer(_ => SendControl(0xFFFF, 0, LinktestReq, NewSystemBytes()));
@@ -61,32 +55,12 @@ namespace Secs4Net
         /// <summary>Session id written into sent data messages.</summary>
         public short DeviceId { get; set; }
 
-        /// <summary>
-        /// Sends a data message without blocking. The task gives the reply when the W bit is set, or null when
-        /// no reply is expected, the T3 timeout elapses, or the connection is lost.
-        /// </summary>
-        public Task<SecsMessage> Send(SecsMessage msg)
+        /// <summary>Sends a data message without waiting; a reply is traced in when it comes.</summary>
+        public void Send(SecsMessage msg)
         {
-            if (msg == null)
-                throw new ArgumentNullException(nameof(msg));
             if (_state != ConnectionState.Selected)
                 throw new InvalidOperationException("HSMS connection is not selected.");
-
-            int systemBytes = NewSystemBytes();
-            var reply = new TaskCompletionSource<SecsMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
-            if (msg.ReplyExpected)
-                _pending[systemBytes] = reply;
-            if (!SendDataMessage(msg, systemBytes) || !msg.ReplyExpected)
-            {
-                CompletePending(systemBytes, null);
-                return Task.FromResult<SecsMessage>(null);
-            }
-            Task.Delay(T3).ContinueWith(_ =>
-            {
-                if (CompletePending(systemBytes, null))
-                    _tracer.TraceWarning($"T3 timeout: no reply to {msg} (system bytes {systemBytes}).");
-            });
-            return reply.Task;
+            SendDataMessage(msg, NewSystemBytes());
         }
 
         public void Dispose()
@@ -232,18 +206,8 @@ namespace Secs4Net
                 _tracer.TraceError($"Bad SECS-II data in S{frame[2] & 0x7F}F{frame[3]}: {ex.Message}");
                 return;
             }
-            var msg = new SecsMessage((byte)(frame[2] & 0x7F), frame[3], null, item, (frame[2] & 0x80) != 0);
+            var msg = new SecsMessage((byte)(frame[2] & 0x7F), frame[3], item, (frame[2] & 0x80) != 0);
             SafeTrace(() => _tracer.TraceMessageIn(msg, systemBytes));
-
-            var handler = _primaryMessageHandler;
-            if (msg.F % 2 == 0)
-                CompletePending(systemBytes, msg);
-            else if (handler != null)
-                Task.Run(() => SafeTrace(() => handler(msg, reply =>
-                {
-                    if (reply != null && _state == ConnectionState.Selected)
-                        SendDataMessage(reply, systemBytes);
-                })));
         }
 
         private void EnterSelected()
@@ -252,14 +216,12 @@ namespace Secs4Net
             try { _linktestTimer.Change(LinktestInterval, LinktestInterval); } catch (ObjectDisposedException) { }
         }
 
-        private bool SendDataMessage(SecsMessage msg, int systemBytes)
+        private void SendDataMessage(SecsMessage msg, int systemBytes)
         {
             var frame = Frame((ushort)DeviceId, (byte)(msg.S | (msg.ReplyExpected ? 0x80 : 0)), msg.F, Data, systemBytes);
             msg.SecsItem?.Encode(frame);
-            if (!WriteFrame(frame))
-                return false;
-            SafeTrace(() => _tracer.TraceMessageOut(msg, systemBytes));
-            return true;
+            if (WriteFrame(frame))
+                SafeTrace(() => _tracer.TraceMessageOut(msg, systemBytes));
         }
 
         private void SendControl(int sessionId, byte status, byte sType, int systemBytes) =>
@@ -314,12 +276,7 @@ namespace Secs4Net
             _remoteAddress = null;
             try { _linktestTimer.Change(Timeout.Infinite, Timeout.Infinite); } catch (ObjectDisposedException) { }
             try { client?.Close(); } catch { }
-            foreach (var systemBytes in _pending.Keys)
-                CompletePending(systemBytes, null);
         }
-
-        private bool CompletePending(int systemBytes, SecsMessage reply) =>
-            _pending.TryRemove(systemBytes, out var tcs) && tcs.TrySetResult(reply);
 
         private int NewSystemBytes() => Interlocked.Increment(ref _systemBytes);
 

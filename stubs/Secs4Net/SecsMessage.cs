@@ -7,20 +7,16 @@ namespace Secs4Net
     /// <summary>A SECS-II message: stream, function, W bit and an optional item.</summary>
     public class SecsMessage
     {
-        public SecsMessage(byte s, byte f, string name = null, Item item = null, bool replyExpected = true)
+        public SecsMessage(byte s, byte f, Item item, bool replyExpected)
         {
-            if (s > 0x7F)
-                throw new ArgumentOutOfRangeException(nameof(s), "Stream must be 0..127.");
             S = s;
             F = f;
-            Name = name;
             SecsItem = item;
             ReplyExpected = replyExpected;
         }
 
         public byte S { get; }
         public byte F { get; }
-        public string Name { get; }
         public bool ReplyExpected { get; }
         public Item SecsItem { get; }
 
@@ -50,8 +46,6 @@ namespace Secs4Net
     {
         public virtual void TraceMessageIn(SecsMessage msg, int systembyte) { }
         public virtual void TraceMessageOut(SecsMessage msg, int systembyte) { }
-        public virtual void TraceInfo(string msg) { }
-        public virtual void TraceWarning(string msg) { }
         public virtual void TraceError(string msg) { }
     }
 }

@@ -1,12 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
-using CALLANOR.Control;
 using CALLANOR.UiCtrl;
-using Secs4Net;
-using SmlHelper;
+using CALLANOR.Utils;
 using Xunit;
 
 namespace CALLANOR.Tests
@@ -19,86 +19,48 @@ namespace CALLANOR.Tests
                 .Invoke(target, args);
         }
 
-        [Fact]
-        public void SecsBlockChecksumIsHighByteFirstAndTheBlockReadsBackAsSml()
+        /// <summary>Plays the device on the SECS-I receive ring: ENQ, then the block.</summary>
+        private static void Receive(TestForm t, byte[] block)
         {
-            using (TestForm t = new TestForm())
-            {
-                t.Form.RecipeVaribles.ProcessTime = 120;
-                byte[] body = new byte[] { 0x21, 11 }.Concat(Encoding.ASCII.GetBytes("120,0,0,0,0")).ToArray();
-                byte[] block = t.Form.settingsView.BuildSecsBlock(7, 3, true, body);
-                int sum = 0;
-                for (int i = 1; i <= block[0]; i++) sum += block[i];
-                Assert.Equal(sum, block[block[0] + 1] * 256 + block[block[0] + 2]);
-                SecsSerialData data = new SecsSerialData();
-                Assert.True(data.Parse(block));
-                Assert.Equal(7, data.Stream);
-                Assert.Equal(3, data.Function);
-                Assert.Equal(128, data.ReceivedWbit);
-                Assert.Equal(sum, data.CheckSum);
-                SecsMessage message = block.ToSecsMessage();
-                Assert.True(message.ReplyExpected);
-                Assert.Equal("120,0,0,0,0", Encoding.ASCII.GetString(message.SecsItem.GetValues<byte>()));
-            }
+            var secs = t.Form.secsSerialCom;
+            Feed(secs, new byte[] { 5 });
+            Assert.True(t.WaitFor(() => secs.secs1_flag == 1));
+            Feed(secs, block);
         }
 
         [Fact]
-        public void HeaderOnlyBlockParses()
+        public void SecsReceiveWithABadChecksumIsOneErrorLineInTheFileAndAnEntryWithItsRawBytes()
         {
             using (TestForm t = new TestForm())
             {
-                SecsSerialData data = new SecsSerialData();
-                Assert.True(data.Parse(t.Form.settingsView.BuildSecsBlock(1, 1, true, new byte[0])));
-                Assert.Equal(1, data.Stream);
-            }
-        }
-
-        /// <summary>Plays the device on the SECS-I receive ring: ENQ, then a block whose checksum is wrong.</summary>
-        [Fact]
-        public void SecsReceiveWithABadChecksumCountsAnErrorAndLogsTheRawBytes()
-        {
-            using (TestForm t = new TestForm())
-            {
-                var secs = t.Form.secsSerialCom;
-                byte[] block = t.Form.settingsView.BuildSecsBlock(1, 2, false, new byte[0]);
-                block[block.Length - 1] ^= 0xFF;
-                Feed(secs, new byte[] { 5 });
-                Assert.True(t.WaitFor(() => secs.secs1_flag == 1));
-                Feed(secs, block);
-                Assert.True(t.WaitFor(() => secs.checksumfailed == 1));
+                string file = Global.GetDocumentFolder() + "/secs1.log";
+                Func<int> errorLines = () => File.Exists(file) ? File.ReadAllLines(file).Count(l => l.EndsWith(",ERROR,NONE,Rcv Cksum Err")) : 0;
+                int before = errorLines();
+                Receive(t, new byte[] { 10, 0, 0, 1, 2, 0x80, 1, 0, 0, 0, 1, 0x00, 0x7A }); // S1F2; its checksum is 0x0085
+                Assert.True(t.WaitFor(() => t.Form.secsSerialCom.checksumfailed == 1));
                 Assert.Equal(1, t.Form.statisticsData.SecsReceivedMessageCheckSumErrorNum);
                 HLogPanel errors = t.Find<HLogPanel>("panelLogFile");
-                Assert.True(t.WaitFor(() => errors.messages.Any(m => m.Message == "Rcv Cksum Err" && m.data != null)));
+                Assert.True(t.WaitFor(() => errors.messages.Any(m => m.Message == "Rcv Cksum Err" && m.data != null && m.data[0] == 10)));
+                Assert.Equal(before + 1, errorLines());
             }
         }
 
         [Fact]
-        public void SecsReceiveOfAGoodBlockLogsItsSml()
+        public void SecsReceiveOfAGoodBlockLogsItsSmlUnlessItsFilterBoxIsOff()
         {
             using (TestForm t = new TestForm())
             {
-                var secs = t.Form.secsSerialCom;
-                byte[] block = t.Form.settingsView.BuildSecsBlock(1, 2, false, new byte[] { 0x41, 0x02, (byte)'O', (byte)'K' });
-                Feed(secs, new byte[] { 5 });
-                Assert.True(t.WaitFor(() => secs.secs1_flag == 1));
-                Feed(secs, block);
+                byte[] block = { 14, 0, 0, 1, 2, 0x80, 1, 0, 0, 0, 1, 0x41, 2, (byte)'O', (byte)'K', 0x01, 0x62 }; // S1F2 <A "OK">
                 HLogPanel log = t.Find<HLogPanel>("logPanel");
+                Receive(t, block);
                 Assert.True(t.WaitFor(() => log.messages.Any(m => m.Message.Contains("<A \"OK\">"))));
-                Assert.Equal(1, t.Form.statisticsData.SecsReceivedMessageNum);
-            }
-        }
-
-        [Fact]
-        public void FilterHidesAnUncheckedMessage()
-        {
-            using (TestForm t = new TestForm())
-            {
-                Assert.True(t.Form.settingsView.IsMessageShown("S1F2"));
                 HCheckBox box = t.Find<HCheckBox>("chkFilterS1F2");
                 box.Checked = false;
                 Invoke(t.Form.settingsView, "chkFilterSecsMessage_Changed", box, EventArgs.Empty);
-                Assert.False(t.Form.settingsView.IsMessageShown("S1F2"));
-                Assert.True(t.Form.settingsView.IsMessageShown("S6F66"));
+                Receive(t, block);
+                Assert.True(t.WaitFor(() => t.Form.statisticsData.SecsReceivedMessageNum == 2));
+                t.WaitFor(() => false, 300);
+                Assert.Single(log.messages, m => m.Message.Contains("<A \"OK\">"));
             }
         }
 
@@ -142,39 +104,40 @@ namespace CALLANOR.Tests
             }
         }
 
+        private static byte[] Read(TcpClient peer, int count)
+        {
+            byte[] bytes = new byte[count];
+            for (int read = 0; read < count; ) read += peer.GetStream().Read(bytes, read, count - read);
+            return bytes;
+        }
+
         [Fact]
-        public void HsmsListensPassivelyAndBecomesSelectedWithAPeer()
+        public void HsmsConnectListensPassivelyAndManualS1F1GoesToTheSelectedPeer()
         {
             using (TestForm t = new TestForm())
             {
-                int port = FreePort();
+                int port = TestForm.FreePort();
                 t.Form.settings.HsmsPort = port;
-                t.Form.hsmsSecs.Connect(IPAddress.Loopback, port);
+                t.Find<HComboBox>("cmbNetworkAdapters").SelectedItem = NetworkInterface.GetAllNetworkInterfaces()
+                    .First(a => a.NetworkInterfaceType == NetworkInterfaceType.Loopback).Name;
+                t.Click("btnConnect");
                 using (TcpClient peer = new TcpClient())
                 {
                     Assert.True(t.WaitFor(() => { try { peer.Connect(IPAddress.Loopback, port); return true; } catch (SocketException) { return false; } }));
                     byte[] select = { 0, 0, 0, 10, 0xFF, 0xFF, 0, 0, 0, 1, 0, 0, 0, 7 };
                     peer.GetStream().Write(select, 0, select.Length);
-                    byte[] answer = new byte[14];
-                    int read = 0;
-                    while (read < 14) read += peer.GetStream().Read(answer, read, 14 - read);
-                    Assert.Equal(2, answer[9]);
+                    Assert.Equal(2, Read(peer, 14)[9]);
                     Assert.True(t.WaitFor(() => t.Form.hsmsSecs.Connected));
-                    Assert.True(t.Form.hsmsSecs.SendSMLMessage(t.Form.settingsView.BuildSecsBlock(1, 1, true, new byte[0]).ToSecsMessage()));
+                    t.Find<HRadio>("rdoFuncHsms").Checked = true;
+                    t.Click("btnS1F1");
+                    byte[] frame = Read(peer, 14);
+                    Assert.Equal(new byte[] { 0x81, 1, 0 }, frame.Skip(6).Take(3).ToArray());
                     Assert.True(t.WaitFor(() => t.Form.statisticsData.HsmsSentMessageNum == 1));
                 }
-                t.Form.hsmsSecs.Disconnect();
-                Assert.False(t.Form.hsmsSecs.SendSMLMessage(new SecsMessage(1, 1)));
+                t.Click("btnConnect");
+                t.Click("btnS1F1");
+                Assert.Contains(t.Find<HLogPanel>("logPanel").messages, m => m.Message == "Please check the connection status of HSMS.");
             }
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         [Fact]

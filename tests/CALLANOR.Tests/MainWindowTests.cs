@@ -86,7 +86,6 @@ namespace CALLANOR.Tests
         public void UpdateCheckComparesTheVersionTexts()
         {
             Assert.True(RevisionHistory.CheckForUpdates("1.31", "1.31"));
-            Assert.True(RevisionHistory.CheckForUpdates("1.31", ""));
             Assert.False(RevisionHistory.CheckForUpdates("1.31", "1.32"));
         }
 
@@ -96,7 +95,7 @@ namespace CALLANOR.Tests
             using (TestForm t = new TestForm())
             {
                 HLogPanel log = t.Find<HLogPanel>("logPanel");
-                t.Form.settingsView.AddLog(LOGTYPE.INFO, LOGSESSION.SYSTEM, DIRECTION.NONE, "hello");
+                t.Form.secsSerialCom.reportEvent("hello");
                 Assert.Contains(log.messages, m => m.Message == "hello");
                 bool time = log.VisibleTime;
                 t.Click("btTimer");

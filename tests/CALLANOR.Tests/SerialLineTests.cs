@@ -47,7 +47,7 @@ namespace CALLANOR.Tests
         }
 
         [Fact]
-        public void Rss01ConnectsAndManualS1F1StartsTheBlockWithEnq()
+        public void Rss01ConnectsAndManualS1F1SendsABlockWithItsChecksumHighByteFirst()
         {
             using (TestForm t = new TestForm())
             {
@@ -57,6 +57,20 @@ namespace CALLANOR.Tests
                 Assert.True(t.WaitFor(() => t.Find<HStatusPanel>("statusPanelRss01").Connected));
                 t.Click("btnS1F1");
                 Assert.Equal(5, DeviceReceives(t));
+                deviceOut.Write(new byte[] { 4 }, 0, 1);
+                deviceOut.Flush();
+                byte[] block = new byte[13];
+                for (int i = 0; i < block.Length; i++) block[i] = DeviceReceives(t);
+                deviceOut.Write(new byte[] { 6 }, 0, 1);
+                deviceOut.Flush();
+                int sum = 0;
+                for (int i = 1; i <= 10; i++) sum += block[i];
+                CALLANOR.Control.SecsSerialData data = new CALLANOR.Control.SecsSerialData();
+                Assert.True(data.Parse(block));
+                Assert.Equal(new byte[] { 1, 1, 128 }, new[] { data.Stream, data.Function, data.ReceivedWbit });
+                Assert.True(sum > 255);
+                Assert.Equal(sum, data.CheckSum);
+                Assert.True(t.WaitFor(() => t.Form.secsSerialCom.secssendpass == 1));
                 t.Click("btnConnectRss01");
                 Assert.False(t.Form.secsSerialCom.IsOpen);
             }

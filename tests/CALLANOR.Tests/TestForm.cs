@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,8 +17,18 @@ namespace CALLANOR.Tests
         public TestForm()
         {
             Form = new MainForm();
+            Form.settings.OpcPort = FreePort();
             Form.Show();
             Application.DoEvents();
+        }
+
+        public static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         public T Find<T>(string name) where T : System.Windows.Forms.Control
