@@ -445,24 +445,25 @@ namespace CALLANOR.View
 
         private void AppendToLogFile(LOGTYPE type, LOGSESSION session, DIRECTION dir, string log, byte[] data, int size)
         {
-            if (InvokeRequired)
-            {
-                byte[] copy = data == null ? null : (byte[])data.Clone();
-                BeginInvoke((MethodInvoker)delegate { AppendToLogFile(type, session, dir, log, copy, size); });
-                return;
-            }
+            // The raw bytes are copied at once: the receive buffer is reused by the next block.
+            byte[] raw = data?.Take(size == 0 ? data.Length : size).ToArray();
             // Shown only: AddLog has written the line to the log file already.
-            panelLogFile.AddLogMessage(new LogMessage
+            MethodInvoker show = delegate
             {
-                Index = panelLogFile.LastIndex++,
-                DateTime = DateTime.Now,
-                Type = type,
-                Session = session,
-                Direction = dir,
-                Message = log,
-                data = data?.Take(size == 0 ? data.Length : size).ToArray()
-            });
-            panelLogFile.GotoLast();
+                panelLogFile.AddLogMessage(new LogMessage
+                {
+                    Index = panelLogFile.LastIndex++,
+                    DateTime = DateTime.Now,
+                    Type = type,
+                    Session = session,
+                    Direction = dir,
+                    Message = log,
+                    data = raw
+                });
+                panelLogFile.GotoLast();
+            };
+            if (InvokeRequired) BeginInvoke(show);
+            else show();
         }
 
         private void btnOpenLogFile_Click(object sender, EventArgs e)
