@@ -56,9 +56,11 @@ namespace CALLANOR
         public static bool CheckForUpdates(string currentVersion, string lastestVersion)
         {
             bool bUpToDate = false;
-            // Compares text, not numbers. An empty latest version sorts before any non-empty
-            // current one, so it counts as up to date.
-            int result = string.Compare(currentVersion, lastestVersion);
+            // Compares the steps as numbers ("1.4" is older than "1.31"). A latest text that is
+            // no version is compared as text: an empty one sorts before any non-empty current
+            // one, so it counts as up to date.
+            Version latest;
+            int result = Version.TryParse(lastestVersion, out latest) ? new Version(currentVersion).CompareTo(latest) : string.Compare(currentVersion, lastestVersion);
             if (result >= 0)
                 bUpToDate = true;
             return bUpToDate;

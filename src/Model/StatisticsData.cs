@@ -56,6 +56,10 @@ namespace CALLANOR.Model
             {
                 string propertyName = propertyInfo.Name;
                 var propertyValue = this.GetType().GetProperty(propertyName).GetValue(this, null);
+                // A value with a comma, quote or line break is quoted, its quotes doubled.
+                string text = Convert.ToString(propertyValue);
+                if (text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)
+                    propertyValue = "\"" + text.Replace("\"", "\"\"") + "\"";
                 sb.AppendLine(string.Format("{0},{1}", propertyName, propertyValue));
             }
 

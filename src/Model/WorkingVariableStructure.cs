@@ -48,6 +48,7 @@ namespace CALLANOR.Model
             ret.TC1 = this.TC1;
             ret.TC2 = this.TC2;
             ret.Status = this.Status;
+            ret.Error = this.Error;
 
             return ret;
         }
@@ -64,6 +65,7 @@ namespace CALLANOR.Model
             this.TC1 = data.TC1;
             this.TC2 = data.TC2;
             this.Status = data.Status;
+            this.Error = data.Error;
 
         }
     }
