@@ -45,13 +45,13 @@ namespace CALLANOR.Control
         /// <returns>是否解析成功</returns>
         public bool Parse(byte[] RawData)
         {
-            // RawData[0] is read before any length check, so an empty array throws here. Frame
-            // size is this byte plus 3, e.g. 10 gives 13 bytes, the last two being the checksum.
-            int aLength = Convert.ToInt32(RawData[0])+3;
-            
             if(RawData.Length < 13)  // 小於13 byte的資料 ( 不符合SECS規格 ) 
                 return false;
 
+            // RawData[0] is read after the length check, so an empty array returns false. Frame
+            // size is this byte plus 3, e.g. 10 gives 13 bytes, the last two being the checksum.
+            int aLength = Convert.ToInt32(RawData[0])+3;
+            
             if(aLength >= 300)
                 return false;
 
@@ -95,7 +95,7 @@ namespace CALLANOR.Control
         /// <returns></returns>
         public string ToStringForSystemByte()
         {
-            return string.Format("{0}", (SystemByte1 << 4) + (SystemByte2 << 3)+(SystemByte2<<2) + SystemByte1);                      
+            return string.Format("{0}", (SystemByte1 << 24) | (SystemByte2 << 16) | (SystemByte3 << 8) | SystemByte4);                      
         }
     }            
 

@@ -15,6 +15,7 @@ namespace CALLANOR.Controls
         public LogDelegate AppendLog;
         public LogFileDelegate AppendToLogFile;
         public Timer timerProcessSimpleMessage = null;
+        private int timerProcessSimpleMessageBusy = 0; // 1 while a tick runs, so the next tick does not enter it again
 
         public GcodeSerialComObject()
         {
@@ -24,6 +25,7 @@ namespace CALLANOR.Controls
         public void timerMessageProcessorCallback(object state)
         {
             if (SimpleMessageWaiting == 0) return;
+            if (Interlocked.Exchange(ref timerProcessSimpleMessageBusy, 1) == 1) return;
 
             byte c = 0;
             ReceiveRawDataSize = 0;
@@ -42,6 +44,7 @@ namespace CALLANOR.Controls
             {
                 ProcessReceivedMessage?.Invoke(ReceiveRawData, ReceiveRawDataSize);
             }
+            timerProcessSimpleMessageBusy = 0;
         }
 
         //send a command to the serial device.

@@ -92,6 +92,8 @@ namespace CALLANOR.Controls
         public void Dispose()
         {
 
+            Disconnect();
+            HsmsCancellationTokenSource.Dispose();
         }
 
         public void reportError(string Errorcode)

@@ -54,9 +54,10 @@ namespace CALLANOR.Controls
         public List<Open62541NodeItem> VariablesList = new List<Open62541NodeItem>();
         public WorkingVariableStructure WorkingVariable = new WorkingVariableStructure();
         public RecipeVariableStructures RecipeVariable = new RecipeVariableStructures();
+        private System.Timers.Timer timer;
         public OPCObject()
         {
-            var timer = new System.Timers.Timer(200);
+            timer = new System.Timers.Timer(200);
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timerCheckOPCCallback);
             timer.Start();
         }
@@ -97,6 +98,7 @@ namespace CALLANOR.Controls
         public void Dispose()
         {
 
+            timer.Dispose();
         }
         public bool Start(string username, string password, int port)
         {

@@ -113,6 +113,7 @@ namespace CALLANOR.Controls
         public Byte[] EventData = new Byte[512];
 
         public System.Threading.Timer timerProcessSecsMessage = null;
+        private int timerProcessSecsMessageBusy = 0; // 1 while a tick runs, so the next tick does not enter it again
 
         public SecsSerialComObject()
         {
@@ -132,7 +133,9 @@ namespace CALLANOR.Controls
 
         public void timerMessageProcessorCallback(object state)
         {
+            if (Interlocked.Exchange(ref timerProcessSecsMessageBusy, 1) == 1) return;
             SecsProcessor();
+            timerProcessSecsMessageBusy = 0;
         }
 
         public void Reset()
@@ -356,7 +359,7 @@ namespace CALLANOR.Controls
                     secssendpass++;
                     secs1_flag = 0x00;
                 }
-                else if (c == 0x15 || numberofretriesleft < 1)
+                else if (numberofretriesleft < 1)
                 {
                     secs1_flag = 0x00;
                     secssendfail++;
@@ -428,6 +431,7 @@ namespace CALLANOR.Controls
         public void send_secs_message(Byte[] message, byte stype)
         {
             if ((message == null) || (message.Length < 1)) return;
+            if (((SecsSendQuePointer1 + 1) & 0x07) == SecsSendQuePointer2) return; // queue full
             SecsSendQue[SecsSendQuePointer1, 0] = (Byte)message.Length;
             SecsSendQue[SecsSendQuePointer1, 1] = stype;
             int i = 0;

@@ -34,9 +34,10 @@ namespace CALLANOR.Controls
 
         public bool Parse(byte[] RawData)
         {
+            if (RawData.Length < 13) return (false);
             int dataLength = Convert.ToInt32(RawData[0]) + 3;
-            if (RawData.Length < 14) return (false);
             if (dataLength >= 300) return (false);
+            if (RawData.Length < dataLength) return (false);
 
             Array.Copy(RawData, Data, dataLength);
             DataLength = dataLength;
@@ -48,7 +49,7 @@ namespace CALLANOR.Controls
             SystemByte2 = RawData[8];
             SystemByte3 = RawData[9];
             SystemByte4 = RawData[10];
-            CheckSum = RawData[dataLength - 2] + RawData[dataLength - 1] * 0x100;
+            CheckSum = RawData[dataLength - 2] * 0x100 + RawData[dataLength - 1];
 
             return true;
         }
@@ -60,7 +61,7 @@ namespace CALLANOR.Controls
 
         public string ToStringForSystemByte()
         {
-            return string.Format("{0}", (SystemByte1 << 4) + (SystemByte2 << 3) + (SystemByte2 << 2) + SystemByte1);
+            return string.Format("{0}", (SystemByte1 << 24) | (SystemByte2 << 16) | (SystemByte3 << 8) | SystemByte4);
         }
     }
 }

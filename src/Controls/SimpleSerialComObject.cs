@@ -15,10 +15,18 @@ namespace CALLANOR.Controls
         public LogDelegate AppendLog;
         public LogFileDelegate AppendToLogFile;
         public Timer timerProcessSimpleMessage = null;
+        private int timerProcessSimpleMessageBusy = 0; // 1 while a tick runs, so the next tick does not enter it again
 
         public SimpleSerialComObject()
         {
-            timerProcessSimpleMessage = new Timer(this.timerMessageProcessorCallback, null, 0, 50);
+            timerProcessSimpleMessage = new Timer(this.timerProcessSimpleMessageCallback, null, 0, 50);
+        }
+
+        private void timerProcessSimpleMessageCallback(object state)
+        {
+            if (Interlocked.Exchange(ref timerProcessSimpleMessageBusy, 1) == 1) return;
+            timerMessageProcessorCallback(state);
+            timerProcessSimpleMessageBusy = 0;
         }
 
         public override void FlushBuffer()
@@ -58,6 +66,7 @@ namespace CALLANOR.Controls
                         break;
                 }
             }
+            ReceiveRawDataSize = 0; // 255 bytes without a line end: drop them and start a new line
         }
 
         public void recievedPingReply()

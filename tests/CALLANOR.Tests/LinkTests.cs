@@ -64,6 +64,33 @@ namespace CALLANOR.Tests
             }
         }
 
+        [Fact]
+        public void SecsSerialDataGivesItsSystemBytesAsOneNumberAndRefusesShortFrames()
+        {
+            byte[] block = { 10, 0, 0, 1, 1, 0x80, 1, 1, 2, 3, 4, 0x00, 0x8D }; // S1F1 W, system bytes 0x01020304
+            CALLANOR.Control.SecsSerialData data = new CALLANOR.Control.SecsSerialData();
+            CALLANOR.Controls.SecsSerialData copy = new CALLANOR.Controls.SecsSerialData();
+            Assert.True(data.Parse(block));
+            Assert.True(copy.Parse(block));
+            Assert.Equal("16909060", data.ToStringForSystemByte());
+            Assert.Equal("16909060", copy.ToStringForSystemByte());
+            Assert.False(data.Parse(new byte[0]));
+            Assert.False(copy.Parse(new byte[0]));
+            byte[] cut = block.Concat(new byte[] { 0 }).ToArray();
+            cut[0] = 20; // claims 23 bytes, 14 came
+            Assert.False(copy.Parse(cut));
+        }
+
+        [Fact]
+        public void SimpleReceiverGoesOnAfter255BytesWithoutALineEnd()
+        {
+            using (TestForm t = new TestForm())
+            {
+                Feed(t.Form.simpleSerialCom, Enumerable.Repeat((byte)'x', 255).Concat(Encoding.ASCII.GetBytes("AMP REV 2\r")).ToArray());
+                Assert.True(t.WaitFor(() => t.Find<HLogPanel>("logPanel").messages.Any(m => m.Message == "AMP REV 2")));
+            }
+        }
+
         private static void Feed(CALLANOR.Controls.SerialComObject com, byte[] bytes)
         {
             foreach (byte b in bytes)

@@ -77,6 +77,28 @@ namespace CALLANOR.Tests
         }
 
         [Fact]
+        public void Rss01SendsTheBlockAgainWhenTheDeviceAnswersItWithNak()
+        {
+            using (TestForm t = new TestForm())
+            {
+                t.Form.settings.Rss01PortName = programEnd;
+                t.Click("btnConnectRss01");
+                t.Click("btnS1F1");
+                foreach (byte answer in new byte[] { 21, 6 })
+                {
+                    Assert.Equal(5, DeviceReceives(t));
+                    deviceOut.Write(new byte[] { 4 }, 0, 1);
+                    deviceOut.Flush();
+                    for (int i = 0; i < 13; i++) DeviceReceives(t);
+                    deviceOut.Write(new byte[] { answer }, 0, 1);
+                    deviceOut.Flush();
+                }
+                Assert.True(t.WaitFor(() => t.Form.secsSerialCom.secssendpass == 1));
+                Assert.Equal(0, t.Form.secsSerialCom.secssendfail);
+            }
+        }
+
+        [Fact]
         public void LoopbackSendsS1F1OnEachTickAndCountsThem()
         {
             using (TestForm t = new TestForm())
