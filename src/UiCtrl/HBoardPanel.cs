@@ -84,21 +84,23 @@ namespace CALLANOR.UiCtrl
         /// <param name="e"></param>
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(this.Parent.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush sb = new SolidBrush(this.Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillPolygon(new SolidBrush(this.BackColor), points);
-            e.Graphics.DrawLines(new Pen(BorderColor, BoardWidth), points);
+            using (SolidBrush sb = new SolidBrush(this.BackColor)) e.Graphics.FillPolygon(sb, points);
+            using (Pen pen = new Pen(BorderColor, BoardWidth)) e.Graphics.DrawLines(pen, points);
 
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Center;
-            e.Graphics.DrawString(HeaderText, this.Font, new SolidBrush(this.ForeColor), new RectangleF(0, 0, this.Width, 2*Gap), format);
+            using (SolidBrush sb = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(HeaderText, this.Font, sb, new RectangleF(0, 0, this.Width, 2*Gap), format);
+            format.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)
         {
             base.OnClientSizeChanged(e);
             UpdateControl();
+            Invalidate();
         }
     }
 }

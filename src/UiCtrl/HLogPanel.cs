@@ -57,6 +57,7 @@ namespace CALLANOR.UiCtrl
             updateTimer.Interval = 500;
             updateTimer.Tick += new EventHandler(UpdateTimer_Tick);
             updateTimer.Start();
+            HandleDestroyed += delegate { updateTimer.Dispose(); };
 
             toolTip.Active = true;
             toolTip.AutoPopDelay = 5000;
@@ -112,15 +113,15 @@ namespace CALLANOR.UiCtrl
             lineNumLen = lineNumLen * fontWidth + 6;
             if (!VisibleRowNum) lineNumLen = 0;
             
-            e.Graphics.FillRectangle(new SolidBrush(Parent.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush sb = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
 
-            e.Graphics.FillRectangle(new SolidBrush(Parent.BackColor), 0, 0, this.Width, this.Height);
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(18, 47, 65)), 0, 0, lineNumLen, this.Height);
+            using (SolidBrush sb = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
+            using (SolidBrush sb = new SolidBrush(Color.FromArgb(18, 47, 65))) e.Graphics.FillRectangle(sb, 0, 0, lineNumLen, this.Height);
 
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             SolidBrush sbContent = new SolidBrush(ContentColor);
-            lineBkBrush = new SolidBrush(Color.FromArgb(this.BackColor.R + 5, this.BackColor.G + 5, this.BackColor.B + 5));
+            lineBkBrush = new SolidBrush(Color.FromArgb(Math.Min(255, this.BackColor.R + 5), Math.Min(255, this.BackColor.G + 5), Math.Min(255, this.BackColor.B + 5)));
 
             RowsVisible = (int)Math.Ceiling((double)this.Height / (double)fontHeight);
             ColsVisible = (int)Math.Ceiling((double)(this.Width - lineNumLen) / (double)fontWidth);
@@ -155,7 +156,7 @@ namespace CALLANOR.UiCtrl
                             DrawRow(e.Graphics, msg, fy, y);
                             if (VisibleRowNum)
                             {
-                                e.Graphics.DrawString((msg.Index + 1).ToString(), this.Font, new SolidBrush(ContentColor), new RectangleF(0, y + 3, lineNumLen, fontHeight), sft);
+                                e.Graphics.DrawString((msg.Index + 1).ToString(), this.Font, sbContent, new RectangleF(0, y + 3, lineNumLen, fontHeight), sft);
                             }
                         }
                     }
@@ -167,6 +168,9 @@ namespace CALLANOR.UiCtrl
                 y += fontHeight;
             }
             if (ScrollVisible) DrawScrollBar(e.Graphics);
+            sbContent.Dispose();
+            lineBkBrush.Dispose();
+            sft.Dispose();
         }
 
         private void DrawRow(Graphics g, LogMessage message, float x, float y)
@@ -197,7 +201,7 @@ namespace CALLANOR.UiCtrl
 
             if(VisibleTime && !message.IsChild && message.Type != LOGTYPE.CONTENT)
             {
-                g.DrawString("[" + message.DateTime.ToString("hh:mm:ss") + "]", this.Font, sbContent, x, y + 3);
+                g.DrawString("[" + message.DateTime.ToString("HH:mm:ss") + "]", this.Font, sbContent, x, y + 3);
                 x += 65;
             }
 
@@ -225,6 +229,7 @@ namespace CALLANOR.UiCtrl
             }
 
             g.DrawString(message.Message, this.Font, sbContent, x, y + 3);
+            sbContent.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)
@@ -264,7 +269,7 @@ namespace CALLANOR.UiCtrl
                     NewLogMessage.IsChild = false;
 
                 IsFirst = false;
-                if (LimitRows > 0 && messages.Count > LimitRows) messages.Dequeue();
+                if (LimitRows > 0 && messages.Count >= LimitRows) messages.Dequeue();
                 
                 messages.Enqueue(NewLogMessage);
                 LastIndex++;
@@ -285,9 +290,11 @@ namespace CALLANOR.UiCtrl
 
         private void DrawScrollBar(Graphics g)
         {
-            SolidBrush sb = new SolidBrush(Color.FromArgb(170, this.BackColor.R + 50, this.BackColor.G + 50, this.BackColor.B + 50));
+            SolidBrush sb = new SolidBrush(Color.FromArgb(170, Math.Min(255, this.BackColor.R + 50), Math.Min(255, this.BackColor.G + 50), Math.Min(255, this.BackColor.B + 50)));
             GraphicsPath path = Global.RoundedRect(new RectangleF(this.Width - ScrollRadius * 2, ScrollTop, ScrollRadius * 2, ScrollHeight), ScrollRadius);
             g.FillPath(sb, path);
+            path.Dispose();
+            sb.Dispose();
         }
 
         public LogMessage GetLogbyPos(Point pt)
@@ -444,7 +451,7 @@ namespace CALLANOR.UiCtrl
         {
             if (!VisibleTIme) return Message;
             else
-                return "[" + DateTime.ToString("hh:mm:ss") + "] " + Message;
+                return "[" + DateTime.ToString("HH:mm:ss") + "] " + Message;
         }
     }
 }

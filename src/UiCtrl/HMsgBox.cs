@@ -33,6 +33,7 @@ namespace CALLANOR.UiCtrl
             // error colour (185, 11, 0) gives (205, 31, 20).
             Pen p = new Pen(Color.FromArgb(Math.Min(255, BackColor.R + 20), Math.Min(255, BackColor.G + 20), Math.Min(255, BackColor.B + 20)), 0.1f);
             e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
+            p.Dispose();
 
             e.Graphics.DrawString(Message, labelFont, Brushes.White, new Point(10, 10));
         }
@@ -84,6 +85,7 @@ namespace CALLANOR.UiCtrl
             }
             else
             {
+                timer1.Stop();
                 timer1.Enabled = true;
                 Height = 46;
             }

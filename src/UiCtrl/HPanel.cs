@@ -62,6 +62,8 @@ namespace CALLANOR.UiCtrl
                 }
                 if (ScrollMax - this.ClientSize.Height > 0)
                     ScrollMax -= this.ClientSize.Height;
+                else
+                    ScrollMax = 0;
             }
         }
         protected override void OnControlRemoved(ControlEventArgs e)
@@ -72,14 +74,15 @@ namespace CALLANOR.UiCtrl
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
+            if (AutoScrollbar) e.Control.Tag = e.Control.Top;
             this.Invalidate();
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(this.Parent.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush sb = new SolidBrush(this.Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.DrawLines(new Pen(BorderColor, BoardWidth), points);
+            using (Pen pen = new Pen(BorderColor, BoardWidth)) e.Graphics.DrawLines(pen, points);
 
             if (AutoScrollbar)
             {
@@ -93,15 +96,18 @@ namespace CALLANOR.UiCtrl
             sft.Alignment = StringAlignment.Near;
             sft.LineAlignment = StringAlignment.Near;
 
-            e.Graphics.DrawString(HeaderText, this.Font, new SolidBrush(this.ForeColor), new RectangleF(3 * Gap, -2, points[9].X, 3 * Gap), sft);
+            using (SolidBrush sb = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(HeaderText, this.Font, sb, new RectangleF(3 * Gap, -2, points[9].X, 3 * Gap), sft);
+            sft.Dispose();
         }
 
         private void DrawScrollBar(Graphics g)
         {
             int ScrollRadius = 5;
-            SolidBrush sb = new SolidBrush(Color.FromArgb(this.BackColor.R + 50, this.BackColor.G + 50, this.BackColor.B + 50));
+            SolidBrush sb = new SolidBrush(Color.FromArgb(Math.Min(255, this.BackColor.R + 50), Math.Min(255, this.BackColor.G + 50), Math.Min(255, this.BackColor.B + 50)));
             GraphicsPath path = Global.RoundedRect(new RectangleF(this.Width - ScrollRadius * 2, ScrollTop, ScrollRadius * 2, ScrollHeight), ScrollRadius);
             g.FillPath(sb, path);
+            path.Dispose();
+            sb.Dispose();
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

@@ -26,7 +26,7 @@ namespace CALLANOR.UiCtrl
 
         private void UpdateControl()
         {
-            for (int i=0; i<9; i++) workingVariableStructures[i] = new WorkingVariableStructure();
+            for (int i=0; i<9; i++) if (workingVariableStructures[i] == null) workingVariableStructures[i] = new WorkingVariableStructure();
         }
         protected override void OnHandleCreated(EventArgs e)
         {
@@ -57,7 +57,7 @@ namespace CALLANOR.UiCtrl
         }
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(this.Parent.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush sb = new SolidBrush(this.Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             float ypos = YStartPos;
             int index = 1;
@@ -76,7 +76,7 @@ namespace CALLANOR.UiCtrl
             var textBrush = new SolidBrush(TextColor);
             //draw title---
 
-            g.DrawString($"Unit {index}", SFont, new SolidBrush(TextColor), 0,ypos);
+            g.DrawString($"Unit {index}", SFont, textBrush, 0,ypos);
 
             //draw status----
             float oypos = ypos + 19;
@@ -146,7 +146,7 @@ namespace CALLANOR.UiCtrl
                     break;
             }
 
-            g.DrawString(status, DataFont, new SolidBrush(scolor), 20, oypos);
+            using (SolidBrush statusBrush = new SolidBrush(scolor)) g.DrawString(status, DataFont, statusBrush, 20, oypos);
 
             //draw data-----
             oypos += 18;
@@ -167,6 +167,10 @@ namespace CALLANOR.UiCtrl
             g.DrawString($"{workingVariableStructures[index - 1].ChannelNumber}", DataFont, textBrush, 150, oypos);
 
             g.DrawRectangle(p, 0, ypos + 16, this.Width - 3, ITEM_HEIGHT);
+            p.Dispose();
+            SFont.Dispose();
+            DataFont.Dispose();
+            textBrush.Dispose();
         }
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -179,10 +183,10 @@ namespace CALLANOR.UiCtrl
             if (e.Button == MouseButtons.Left)
             {
                 float Ymove = e.Y - ptDown.Y;
-                float ListHeight = -(9 * (ITEM_HEIGHT + 20)) + this.Height;
+                float ListHeight = Math.Min(0, -(9 * (ITEM_HEIGHT + 20)) + this.Height);
                 if (YStartPos + Ymove > 0)
                     YStartPos = 0;
-                else if (YStartPos < ListHeight)
+                else if (YStartPos + Ymove < ListHeight)
                     YStartPos = ListHeight;
                 else
                     YStartPos += Ymove;
