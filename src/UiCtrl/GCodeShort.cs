@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using CALLANOR.Utils;
 
@@ -431,22 +432,22 @@ namespace CALLANOR.UiCtrl
                 switch (c)
                 {
                     case 'X':
-                        this.x = float.Parse(value);
+                        this.x = float.Parse(value, CultureInfo.InvariantCulture);
                         break;
                     case 'Y':
-                        this.y = float.Parse(value);
+                        this.y = float.Parse(value, CultureInfo.InvariantCulture);
                         break;
                     case 'Z':
-                        this.z = float.Parse(value);
+                        this.z = float.Parse(value, CultureInfo.InvariantCulture);
                         break;
                     case 'E':
-                        this.e = float.Parse(value);
+                        this.e = float.Parse(value, CultureInfo.InvariantCulture);
                         break;
                     case 'F':
-                        this.f = float.Parse(value);
+                        this.f = float.Parse(value, CultureInfo.InvariantCulture);
                         break;
                     case 'G'://这个字段参考，点云扫描的文件格式表示组点
-                        this.i = float.Parse(value);
+                        this.i = float.Parse(value, CultureInfo.InvariantCulture);
                         break;
                     default: break;
                 }
@@ -456,6 +457,9 @@ namespace CALLANOR.UiCtrl
         {
             flags = 0xfffff;
             p = s = h = k = j = i = f = e = z = y = x = d = c = b = a = Global.UNDEFINED_VALUE;
+            r = l = t = Global.UNDEFINED_VALUE;
+            compressedCommand = 0;
+            IsMoveLine = false;
             HeadIndex = (char)Global.UNDEFINED_VALUE;
             Int32 start;
             Int32 end;
@@ -643,20 +647,20 @@ namespace CALLANOR.UiCtrl
                 string oldsz, newsz;
                 if (this.hasX)
                 {
-                    oldsz = "X" + x.ToString();
-                    newsz = "X" + ((x + xOffset) * scaleX).ToString();
+                    oldsz = "X" + x.ToString(CultureInfo.InvariantCulture);
+                    newsz = "X" + ((x + xOffset) * scaleX).ToString(CultureInfo.InvariantCulture);
                     sourse = ReplaceFT(sourse, oldsz, newsz);
                 }
                 if (this.hasY)
                 {
-                    oldsz = "Y" + y.ToString();
-                    newsz = "Y" + ((y + yOffset) * scaleY).ToString();
+                    oldsz = "Y" + y.ToString(CultureInfo.InvariantCulture);
+                    newsz = "Y" + ((y + yOffset) * scaleY).ToString(CultureInfo.InvariantCulture);
                     sourse = ReplaceFT(sourse, oldsz, newsz);
                 }
                 if (this.hasZ)
                 {
-                    oldsz = "Z" + z.ToString();
-                    newsz = "Z" + ((z + zOffset) * scaleZ).ToString();
+                    oldsz = "Z" + z.ToString(CultureInfo.InvariantCulture);
+                    newsz = "Z" + ((z + zOffset) * scaleZ).ToString(CultureInfo.InvariantCulture);
                     sourse = ReplaceFT(sourse, oldsz, newsz);
                 }
                 return sourse;
@@ -664,7 +668,7 @@ namespace CALLANOR.UiCtrl
             return ASCIIEncoding.ASCII.GetString(text);
         }
 
-        public string ToString()
+        public override string ToString()
         {
             string sz = "";
             if (IsCommentLine)
@@ -697,37 +701,37 @@ namespace CALLANOR.UiCtrl
             }
 
             if (this.hasX)
-                sz += " X" + this.x;
+                sz += " X" + this.x.ToString(CultureInfo.InvariantCulture);
             if (this.hasY)
-                sz += " Y" + this.y;
+                sz += " Y" + this.y.ToString(CultureInfo.InvariantCulture);
             if (this.hasZ)
-                sz += " Z" + this.z;
+                sz += " Z" + this.z.ToString(CultureInfo.InvariantCulture);
             if (this.hasA)
-                sz += " A" + this.a;
+                sz += " A" + this.a.ToString(CultureInfo.InvariantCulture);
             if (this.hasB)
-                sz += " B" + this.b;
+                sz += " B" + this.b.ToString(CultureInfo.InvariantCulture);
             if (this.hasC)
-                sz += " C" + this.c;
+                sz += " C" + this.c.ToString(CultureInfo.InvariantCulture);
             if (this.hasD)
-                sz += " D" + this.d;
+                sz += " D" + this.d.ToString(CultureInfo.InvariantCulture);
             if (this.hasI)
-                sz += " I" + this.i;
+                sz += " I" + this.i.ToString(CultureInfo.InvariantCulture);
             if (this.hasJ)
-                sz += " J" + this.j;
+                sz += " J" + this.j.ToString(CultureInfo.InvariantCulture);
             if (this.hasH)
-                sz += " H" + this.h;
+                sz += " H" + this.h.ToString(CultureInfo.InvariantCulture);
             if (this.hasK)
-                sz += " K" + this.k;
+                sz += " K" + this.k.ToString(CultureInfo.InvariantCulture);
             if (this.hasP)
-                sz += " P" + this.p;
+                sz += " P" + this.p.ToString(CultureInfo.InvariantCulture);
             if (this.hasR)
-                sz += " R" + this.r;
+                sz += " R" + this.r.ToString(CultureInfo.InvariantCulture);
             if (this.hasS)
-                sz += " S" + this.s;
+                sz += " S" + this.s.ToString(CultureInfo.InvariantCulture);
             if (this.hasF)
-                sz += " F" + this.f;
+                sz += " F" + this.f.ToString(CultureInfo.InvariantCulture);
             if (this.hasE)
-                sz += " E" + this.e;
+                sz += " E" + this.e.ToString(CultureInfo.InvariantCulture);
 
             sz += comment;
 

@@ -96,10 +96,10 @@ namespace CALLANOR.UiCtrl
             Color buttonColor = this.BackColor;             // 수정시 아래 비활성화일때 리턴 색을 변경...
             if (!Enabled) buttonColor = Color.FromArgb(0, 40, 50);
 
-            e.Graphics.FillRectangle(new SolidBrush(buttonColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush back = new SolidBrush(buttonColor)) e.Graphics.FillRectangle(back, 0, 0, this.Width, this.Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillPolygon(new SolidBrush(buttonColor), points);
-            e.Graphics.DrawPolygon(new Pen(buttonColor), points);
+            using (SolidBrush fill = new SolidBrush(buttonColor)) e.Graphics.FillPolygon(fill, points);
+            using (Pen border = new Pen(BorderColor)) e.Graphics.DrawPolygon(border, points);
 
             StringFormat format = new StringFormat();
             switch (this.TextAlign)
@@ -122,11 +122,15 @@ namespace CALLANOR.UiCtrl
                     format.Alignment = StringAlignment.Far;
                     break;
             }
+            // ContentAlignment's rows are ordered: Top* < Middle* < Bottom*.
+            if (TextAlign >= ContentAlignment.BottomLeft) format.LineAlignment = StringAlignment.Far;
+            else if (TextAlign >= ContentAlignment.MiddleLeft) format.LineAlignment = StringAlignment.Center;
 
             if (Enabled)
-                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), new System.Drawing.Rectangle(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Right, this.Height - this.Padding.Bottom), format);
+                using (SolidBrush text = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(this.Text, this.Font, text, new System.Drawing.Rectangle(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Right, this.Height - this.Padding.Bottom), format);
             else
-                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(Color.FromArgb(1, 70, 60)), new System.Drawing.Rectangle(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Right, this.Height - this.Padding.Bottom), format);
+                using (SolidBrush text = new SolidBrush(Color.FromArgb(1, 70, 60))) e.Graphics.DrawString(this.Text, this.Font, text, new System.Drawing.Rectangle(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Right, this.Height - this.Padding.Bottom), format);
+            format.Dispose();
         }
 
 
@@ -134,6 +138,12 @@ namespace CALLANOR.UiCtrl
         {
             base.OnClientSizeChanged(e);
             UpdateControl();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) toolTip.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -101,23 +101,30 @@ namespace CALLANOR.UiCtrl
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(this.Parent.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush back = new SolidBrush(this.Parent.BackColor)) e.Graphics.FillRectangle(back, 0, 0, this.Width, this.Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillPolygon(new SolidBrush(_checked ? CheckColor : UnCheckColor), points);
-            e.Graphics.DrawPolygon(new Pen(BorderColor), points);
+            using (SolidBrush fill = new SolidBrush(_checked ? CheckColor : UnCheckColor)) e.Graphics.FillPolygon(fill, points);
+            using (Pen border = new Pen(BorderColor)) e.Graphics.DrawPolygon(border, points);
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Center;
             if (this.Enabled)
-                e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(_checked ? CheckTextColor : UnCheckTextColor), new Rectangle(0, 0, this.Width, this.Height), format);
+                using (SolidBrush text = new SolidBrush(_checked ? CheckTextColor : UnCheckTextColor)) e.Graphics.DrawString(this.Text, this.Font, text, new Rectangle(0, 0, this.Width, this.Height), format);
             else
-                e.Graphics.DrawString(this.Text, this.Font,new SolidBrush(Color.DarkGray ), new Rectangle(0, 0, this.Width, this.Height), format);
+                using (SolidBrush text = new SolidBrush(Color.DarkGray)) e.Graphics.DrawString(this.Text, this.Font, text, new Rectangle(0, 0, this.Width, this.Height), format);
+            format.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)
         {
             base.OnClientSizeChanged(e);
             UpdateControl();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) toolTip.Dispose();
+            base.Dispose(disposing);
         }
 
 

@@ -117,18 +117,19 @@ namespace CALLANOR.UiCtrl
         protected override void OnPaint(PaintEventArgs e)
         {
             
-            e.Graphics.FillRectangle(new SolidBrush(Parent.BackColor), 0, 0, Width, Height);
+            using (SolidBrush back = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(back, 0, 0, Width, Height);
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            e.Graphics.FillPolygon(new SolidBrush(BackColor), points);
-            e.Graphics.DrawPolygon(new Pen(BorderColor), points);
-            e.Graphics.FillPolygon(new SolidBrush(BorderColor), pointsDropDownArrow);
+            using (SolidBrush fill = new SolidBrush(BackColor)) e.Graphics.FillPolygon(fill, points);
+            using (Pen border = new Pen(BorderColor)) e.Graphics.DrawPolygon(border, points);
+            using (SolidBrush arrow = new SolidBrush(BorderColor)) e.Graphics.FillPolygon(arrow, pointsDropDownArrow);
 
             StringFormat sf = new StringFormat();
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Near;
 
             if (SelectedIndex < Items.Count && SelectedIndex >= 0)
-                e.Graphics.DrawString(Items[SelectedIndex], Font, new SolidBrush(ForeColor), new Rectangle(Padding.Left, Padding.Top, Width, Height), sf);
+                using (SolidBrush text = new SolidBrush(ForeColor)) e.Graphics.DrawString(Items[SelectedIndex], Font, text, new Rectangle(Padding.Left, Padding.Top, Width, Height), sf);
+            sf.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)

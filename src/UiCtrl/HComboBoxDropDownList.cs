@@ -100,10 +100,10 @@ namespace CALLANOR.UiCtrl
             base.OnPaint(e);
 
             //底色
-            e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush back = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(back, 0, 0, this.Width, this.Height);
 
             //外框
-            e.Graphics.DrawRectangle(new Pen(BorderColor), 0, 0,
+            using (Pen border = new Pen(BorderColor)) e.Graphics.DrawRectangle(border, 0, 0,
                                 this.Width - GAP - 2, this.Height - GAP - 2);
 
             //依據文字畫出選項清單
@@ -132,6 +132,7 @@ namespace CALLANOR.UiCtrl
 
                 counter++;
             }
+            tmpBrush.Dispose(); FocusedBrush.Dispose(); SelectedBrush.Dispose();
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -157,6 +158,7 @@ namespace CALLANOR.UiCtrl
 
             //背景反白
             FocusItemIndex = -1;
+            this.Invalidate();
         }
 
         protected override void OnMouseClick( MouseEventArgs e)

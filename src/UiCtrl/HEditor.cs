@@ -44,10 +44,10 @@ namespace CALLANOR.UiCtrl
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(Parent.BackColor), 0, 0, Width, Height);
+            using (SolidBrush back = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(back, 0, 0, Width, Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillPolygon(new SolidBrush(BackColor), points);
-            e.Graphics.DrawPolygon(new Pen(BorderColor), points);
+            using (SolidBrush fill = new SolidBrush(BackColor)) e.Graphics.FillPolygon(fill, points);
+            using (Pen border = new Pen(BorderColor)) e.Graphics.DrawPolygon(border, points);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             StringFormat format = new StringFormat();
           
@@ -70,7 +70,11 @@ namespace CALLANOR.UiCtrl
                     format.Alignment = StringAlignment.Far;
                     break;
             }
-            e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), new RectangleF(Padding.Left, Padding.Top, Width - Padding.Right - Padding.Left, Height - Padding.Bottom - Padding.Top),format);
+            // ContentAlignment's rows are ordered: Top* < Middle* < Bottom*.
+            if (TextAlign >= ContentAlignment.BottomLeft) format.LineAlignment = StringAlignment.Far;
+            else if (TextAlign >= ContentAlignment.MiddleLeft) format.LineAlignment = StringAlignment.Center;
+            using (SolidBrush text = new SolidBrush(ForeColor)) e.Graphics.DrawString(Text, Font, text, new RectangleF(Padding.Left, Padding.Top, Width - Padding.Right - Padding.Left, Height - Padding.Bottom - Padding.Top),format);
+            format.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)

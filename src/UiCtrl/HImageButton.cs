@@ -29,7 +29,7 @@ namespace CALLANOR.UiCtrl
 
 		protected override void OnPaint(PaintEventArgs e)
 		{			
-			e.Graphics.FillRectangle(new SolidBrush(Parent.BackColor),0,0,Width,Height);
+			using (SolidBrush back = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(back,0,0,Width,Height);
 			if(Image!=null)
 				e.Graphics.DrawImage(Image,new Rectangle(0,0,Width,Height));
 		}
@@ -37,6 +37,12 @@ namespace CALLANOR.UiCtrl
 		protected override void OnClientSizeChanged(EventArgs e)
 		{
 			base.OnClientSizeChanged (e);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) toolTip.Dispose();
+			base.Dispose(disposing);
 		}
 	}
 }

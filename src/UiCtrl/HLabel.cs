@@ -21,7 +21,7 @@ namespace CALLANOR.UiCtrl
 
 		protected override void OnPaint(PaintEventArgs e)
 		{            
-			e.Graphics.FillRectangle(new SolidBrush(BackColor),0,0,this.Width,this.Height);
+			using (SolidBrush back = new SolidBrush(BackColor)) e.Graphics.FillRectangle(back,0,0,this.Width,this.Height);
 			e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 			StringFormat format = new StringFormat();
 
@@ -44,7 +44,11 @@ namespace CALLANOR.UiCtrl
                     format.Alignment = StringAlignment.Far;
                     break;
             }
-            e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), new RectangleF(Padding.Left, Padding.Top, Width - Padding.Right - Padding.Left, Height - Padding.Bottom - Padding.Top), format);   
+            // ContentAlignment's rows are ordered: Top* < Middle* < Bottom*.
+            if (TextAlign >= ContentAlignment.BottomLeft) format.LineAlignment = StringAlignment.Far;
+            else if (TextAlign >= ContentAlignment.MiddleLeft) format.LineAlignment = StringAlignment.Center;
+            using (SolidBrush fore = new SolidBrush(ForeColor)) e.Graphics.DrawString(Text, Font, fore, new RectangleF(Padding.Left, Padding.Top, Width - Padding.Right - Padding.Left, Height - Padding.Bottom - Padding.Top), format);
+            format.Dispose();
 		}
 
 		protected override void OnClientSizeChanged(EventArgs e)

@@ -45,10 +45,10 @@ namespace CALLANOR.UiCtrl
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, this.Width, this.Height);
+            using (SolidBrush back = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(back, 0, 0, this.Width, this.Height);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillPolygon(new SolidBrush(this.BackColor), points);
-            e.Graphics.DrawPolygon(new Pen(BorderColor), points);
+            using (SolidBrush fill = new SolidBrush(this.BackColor)) e.Graphics.FillPolygon(fill, points);
+            using (Pen border = new Pen(BorderColor)) e.Graphics.DrawPolygon(border, points);
 
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
@@ -71,8 +71,12 @@ namespace CALLANOR.UiCtrl
                     sft.Alignment = StringAlignment.Far;
                     break;
             }
+            // ContentAlignment's rows are ordered: Top* < Middle* < Bottom*.
+            if (TextAlign >= ContentAlignment.BottomLeft) sft.LineAlignment = StringAlignment.Far;
+            else if (TextAlign >= ContentAlignment.MiddleLeft) sft.LineAlignment = StringAlignment.Center;
 
-            e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), new RectangleF(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Right - this.Padding.Left, this.Height - this.Padding.Bottom - this.Padding.Top), sft);
+            using (SolidBrush text = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(this.Text, this.Font, text, new RectangleF(this.Padding.Left, this.Padding.Top, this.Width - this.Padding.Right - this.Padding.Left, this.Height - this.Padding.Bottom - this.Padding.Top), sft);
+            sft.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)
@@ -92,6 +96,7 @@ namespace CALLANOR.UiCtrl
             editor.BorderColor = BorderColor;
             editor.OnPresssKey = new HEditorNumpad.IntDelegate(OnPressKey);
             editor.ShowDialog();
+            editor.Dispose();
         }
 
         public void OnPressKey(NUMPADKEY key)

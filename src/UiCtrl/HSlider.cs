@@ -46,7 +46,7 @@ namespace CALLANOR.UiCtrl
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			e.Graphics.FillRectangle(new SolidBrush(BackColor),0,0,this.Width,this.Height);
+			using (SolidBrush back = new SolidBrush(BackColor)) e.Graphics.FillRectangle(back,0,0,this.Width,this.Height);
 			e.Graphics.SmoothingMode=SmoothingMode.AntiAlias;
 			SolidBrush pen=new SolidBrush(Color.FromArgb(13,49,61));			
 			e.Graphics.FillEllipse(pen,ItemHeight*0.5f-BarHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,BarHeight,BarHeight);
@@ -56,6 +56,7 @@ namespace CALLANOR.UiCtrl
 
 			float v = (Pos) * ((this.Width-ItemHeight) / Max) + ItemHeight * 0.5f;			
 			e.Graphics.FillEllipse(pen,v-ItemHeight*0.5f,0,ItemHeight,ItemHeight);
+			pen.Dispose();
 		}
 
 		protected override void OnClientSizeChanged(EventArgs e)

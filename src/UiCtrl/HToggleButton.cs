@@ -89,15 +89,17 @@ namespace CALLANOR.UiCtrl
         {
             // Filling the whole rectangle in the parent's colour makes the cut corners match the
             // parent, so a parent must exist.
-            e.Graphics.FillRectangle(new SolidBrush(Parent.BackColor), 0, 0, Width, Height);
+            using (SolidBrush back = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(back, 0, 0, Width, Height);
+            SolidBrush fill, text;
+            Pen border;
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             // A state's colour is used only when the array has an entry for the current status.
             // Otherwise the single fallback colour applies.
-            e.Graphics.FillPolygon(new SolidBrush(
+            e.Graphics.FillPolygon(fill = new SolidBrush(
                 ToggleBackColor != null && ToggleBackColor.Length > _status ?
                 ToggleBackColor[_status] :
                 this.BackColor), points);
-            e.Graphics.DrawPolygon(new Pen(
+            e.Graphics.DrawPolygon(border = new Pen(
                 ToggleBorderColor != null && ToggleBorderColor.Length > _status ?
                 ToggleBorderColor[_status] :
                 BorderColor), points);
@@ -106,20 +108,27 @@ namespace CALLANOR.UiCtrl
             sf.LineAlignment = StringAlignment.Center;
             // Labels needs an entry for every status from 0 to StatusNum - 1.
             if(Enabled)
-                e.Graphics.DrawString(Labels[Status], Font, new SolidBrush(
+                e.Graphics.DrawString(Labels[Status], Font, text = new SolidBrush(
                ToggleTextColor != null && ToggleTextColor.Length > _status ?
                ToggleTextColor[_status] :
                ForeColor),
                new Rectangle(0, 0, Width, Height), sf);
             else
-                e.Graphics.DrawString(Labels[Status], Font, new SolidBrush(Color.DarkGray),
+                e.Graphics.DrawString(Labels[Status], Font, text = new SolidBrush(Color.DarkGray),
                new Rectangle(0, 0, Width, Height), sf);
+            fill.Dispose(); border.Dispose(); text.Dispose(); sf.Dispose();
         }
 
         protected override void OnClientSizeChanged(EventArgs e)
         {
             base.OnClientSizeChanged(e);
             UpdateControl();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) toolTip.Dispose();
+            base.Dispose(disposing);
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

@@ -46,6 +46,41 @@ namespace CALLANOR.Tests
         }
 
         [Fact]
+        public void ATabPressIsAMouseDownAndNoClick()
+        {
+            using (TestForm t = new TestForm())
+            {
+                HRadio functions = t.Find<HRadio>("rdoFunctions");
+                int downs = 0, clicks = 0;
+                functions.MouseDown += delegate { downs++; };
+                functions.MouseClick += delegate { clicks++; };
+                typeof(HRadio).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(functions, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.True(t.Find<HPanel>("panelFunctions").Visible);
+                Assert.Equal(0, clicks);
+                Assert.Equal(1, downs);
+            }
+        }
+
+        [Fact]
+        public void AMiddleAlignedLabelDrawsItsTextInTheMiddle()
+        {
+            using (TestForm t = new TestForm())
+            {
+                HLabel temp = t.Find<HLabel>("lblTemp");
+                Assert.Equal(System.Drawing.ContentAlignment.MiddleRight, temp.TextAlign);
+                temp.Height = 60;
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(temp.Width, temp.Height))
+                {
+                    temp.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, temp.Width, temp.Height));
+                    System.Drawing.Color back = bitmap.GetPixel(0, 0);
+                    int top = Enumerable.Range(0, bitmap.Height).First(y => Enumerable.Range(0, bitmap.Width).Any(x => bitmap.GetPixel(x, y) != back));
+                    Assert.InRange(top, 15, 30);
+                }
+            }
+        }
+
+        [Fact]
         public void KeyboardOkWritesTheDeviceIdIntoTheSettingsAndTheDefaultFileKeepsIt()
         {
             using (TestForm t = new TestForm())
