@@ -115,7 +115,6 @@ namespace CALLANOR.UiCtrl
             
             using (SolidBrush sb = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
 
-            using (SolidBrush sb = new SolidBrush(Parent.BackColor)) e.Graphics.FillRectangle(sb, 0, 0, this.Width, this.Height);
             using (SolidBrush sb = new SolidBrush(Color.FromArgb(18, 47, 65))) e.Graphics.FillRectangle(sb, 0, 0, lineNumLen, this.Height);
 
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
