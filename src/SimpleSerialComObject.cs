@@ -78,7 +78,7 @@ namespace CALLANOR
             // sends single character commands to the target
             public void sendSingleCharacterCommand(string NotificationString, byte CharacterValue)
             {
-                if (Write((byte)CharacterValue) != false)
+                if (Write(CharacterValue) != false)
                 {
                     AppendLog?.Invoke(LOGTYPE.INFO, LOGSESSION.SIMPLE, DIRECTION.GOOUT, NotificationString);
                 }

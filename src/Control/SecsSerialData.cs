@@ -27,8 +27,7 @@ namespace CALLANOR.Control
 
         public string ToString()
         {
-            string aStr = string.Format("S{0}F{1}", Stream, Function);
-            return aStr;
+            return string.Format("S{0}F{1}", Stream, Function);
         }
 
         // 以十六進位,顯示Raw Data內容

@@ -240,7 +240,7 @@ namespace CALLANOR.Controls
         {
             if (nodeItem == null)
                 return;
-            int id = addVariable(nodeItem.ParentNodeId, nodeItem.DisplayName, nodeItem.DataType, nodeItem.DataValue, nodeItem.IsWritable);
+            addVariable(nodeItem.ParentNodeId, nodeItem.DisplayName, nodeItem.DataType, nodeItem.DataValue, nodeItem.IsWritable);
 
         }
         public Open62541NodeItem addVariableNode(int parentId, string displayName, string dataType, string value, bool writable)

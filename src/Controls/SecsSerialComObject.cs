@@ -192,7 +192,7 @@ namespace CALLANOR.Controls
         {
             if (LastCharacterRecieved == LastCharacterRead) return;
             char c = (char)GetLastChar();
-            if (c == 0x05)
+            if (c == enq)
             {
                 sendToSecsSerialPort(this.Eot);
                 secs1_flag = 0x01;
@@ -311,7 +311,7 @@ namespace CALLANOR.Controls
             {
                 if (LastCharacterRecieved == LastCharacterRead) return;
                 byte c = GetLastChar();
-                if (c != 0x04)
+                if (c != eot)
                 {
                     secs1_flag = 0x00;
                     secssendfail++;
@@ -354,7 +354,7 @@ namespace CALLANOR.Controls
             {
                 if (LastCharacterRecieved == LastCharacterRead) return;
                 byte c = GetLastChar();
-                if (c == 0x06)
+                if (c == ack)
                 {
                     secssendpass++;
                     secs1_flag = 0x00;
@@ -390,7 +390,6 @@ namespace CALLANOR.Controls
             transmitChecksum += secs1receivebuffer[i + 1] * 256;
             CHECKSUMreceiveD = transmitChecksum;
             CHECKSUMCALCULATED = sum;
-            bool checkSumResult = (sum == transmitChecksum);
             ReceivedSecsMessageUpdateReadyFlag = true;
             return (sum == transmitChecksum);
         }
@@ -449,7 +448,7 @@ namespace CALLANOR.Controls
             if (secsRecieveQuePointer1 == secsRecieveQuePointer2) return;
             if (!SecsMessageWaiting) return;
             // store the message
-            Array.Copy(secsRecieveQue, (secsRecieveQuePointer2 * 1000) + 1, secs1receivebuffer, 0, (Byte)secsRecieveQue[secsRecieveQuePointer2 * 1000]);
+            Array.Copy(secsRecieveQue, (secsRecieveQuePointer2 * 1000) + 1, secs1receivebuffer, 0, secsRecieveQue[secsRecieveQuePointer2 * 1000]);
             secsRecieveQuePointer2++;
             secsRecieveQuePointer2 = secsRecieveQuePointer2 & 0x07;
             have_secs_message();

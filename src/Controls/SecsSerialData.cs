@@ -23,8 +23,7 @@ namespace CALLANOR.Controls
         public int CheckSum;
         public string ToString()
         {
-            string returnString = string.Format("S{0}F{1}", Stream, Function);
-            return returnString;
+            return string.Format("S{0}F{1}", Stream, Function);
         }
 
         public string RawDataInHexToString()

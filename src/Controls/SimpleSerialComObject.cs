@@ -77,8 +77,6 @@ namespace CALLANOR.Controls
         //send a command to the serial device.
         public void sendSingleCharacterCommand(string NotificationString, byte CharacterValue)
         {
-            var sendString = "";
-            sendString += ((char)CharacterValue).ToString();
             if (Write(CharacterValue))
             {
                 AppendLog?.Invoke(LOGTYPE.INFO, LOGSESSION.SIMPLE, DIRECTION.GOOUT, NotificationString);

@@ -55,7 +55,7 @@ namespace CALLANOR.Model
             foreach (System.Reflection.PropertyInfo propertyInfo in propertyInfos)
             {
                 string propertyName = propertyInfo.Name;
-                var propertyValue = this.GetType().GetProperty(propertyName).GetValue(this, null);
+                var propertyValue = propertyInfo.GetValue(this, null);
                 // A value with a comma, quote or line break is quoted, its quotes doubled.
                 string text = Convert.ToString(propertyValue);
                 if (text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)

@@ -129,7 +129,7 @@ namespace CALLANOR.UiCtrl
             sft.Alignment = StringAlignment.Far;
 
             int iTotalLogCount = messages.Count;
-            int totalHeight = fontHeight * (int)iTotalLogCount - this.Height;
+            int totalHeight = fontHeight * iTotalLogCount - this.Height;
             if (totalHeight <= 0) ScrollVisible = false;
             else ScrollVisible = true;
 
@@ -210,12 +210,9 @@ namespace CALLANOR.UiCtrl
                 x += 15;
             }
 
-            string content = "";
-
             switch (message.Direction)
             {
                 case DIRECTION.NONE:
-                    content = message.Message;
                     break;
                 case DIRECTION.COMEIN:
                     if(!message.IsChild) g.DrawString("<-", this.Font, sbContent, x, y + 3);
@@ -273,7 +270,7 @@ namespace CALLANOR.UiCtrl
                 messages.Enqueue(NewLogMessage);
                 LastIndex++;
             }
-            int totalHeight = fontHeight * (int)messages.Count - this.Height;
+            int totalHeight = fontHeight * messages.Count - this.Height;
             if (totalHeight <= 0) ScrollVisible = false;
             else ScrollVisible = true;
 
@@ -298,13 +295,12 @@ namespace CALLANOR.UiCtrl
 
         public LogMessage GetLogbyPos(Point pt)
         {
-            LogMessage ret = null;
             int totalCount, totalHeight, rowCount;
             float totalmove, y;
 
 
             if (messages.Count == 0) return null;
-            totalCount = (int)messages.Count;
+            totalCount = messages.Count;
             totalHeight = fontHeight * totalCount - this.Height;
             totalmove = ScrollTop * (totalHeight / (this.Height - ScrollHeight));
             if (totalmove <= 0) totalmove = 0;
@@ -320,7 +316,7 @@ namespace CALLANOR.UiCtrl
                 }
                 y += fontHeight;
             }
-            return ret;
+            return null;
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -358,7 +354,6 @@ namespace CALLANOR.UiCtrl
                     if (ScrollTop - delta >= 0 && ScrollTop - delta + ScrollHeight < this.Height)
                     {
                         ScrollTop -= delta;
-                        float totalmove = ScrollTop * ScrollMax / (this.ClientSize.Height - ScrollHeight);
                         IsRequireUpdate = true;
                     }
                 }

@@ -51,7 +51,6 @@ namespace CALLANOR.UiCtrl
             this.Cursor = Cursors.Default;
             if (AutoScrollbar)
             {
-                Size sz = this.SizeFromClientSize(this.ClientSize);
                 ScrollMax = 0;
                 ControlStartPos = float.MaxValue;
                 foreach (System.Windows.Forms.Control cl in this.Controls)
@@ -132,8 +131,6 @@ namespace CALLANOR.UiCtrl
                     {
                         ScrollTop -= delta;
                         float totalmove = ScrollTop * ScrollMax / (this.ClientSize.Height - ScrollHeight);
-                        
-                        float dtop = totalmove - PaneTop;
                         this.Invalidate();
                         MoveControls(totalmove);
                         PaneTop = totalmove; 

@@ -48,15 +48,15 @@ namespace CALLANOR.UiCtrl
 		{
 			using (SolidBrush back = new SolidBrush(BackColor)) e.Graphics.FillRectangle(back,0,0,this.Width,this.Height);
 			e.Graphics.SmoothingMode=SmoothingMode.AntiAlias;
-			SolidBrush pen=new SolidBrush(Color.FromArgb(13,49,61));			
-			e.Graphics.FillEllipse(pen,ItemHeight*0.5f-BarHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,BarHeight,BarHeight);
-			e.Graphics.FillEllipse(pen,this.Width-ItemHeight*0.5f-BarHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,BarHeight,BarHeight);
-			e.Graphics.FillRectangle(pen,ItemHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,this.Width-ItemHeight,BarHeight);
-			pen.Color=Color.FromArgb(0,143,188);
+			SolidBrush brush=new SolidBrush(Color.FromArgb(13,49,61));			
+			e.Graphics.FillEllipse(brush,ItemHeight*0.5f-BarHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,BarHeight,BarHeight);
+			e.Graphics.FillEllipse(brush,this.Width-ItemHeight*0.5f-BarHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,BarHeight,BarHeight);
+			e.Graphics.FillRectangle(brush,ItemHeight*0.5f,ItemHeight*0.5f-BarHeight*0.5f,this.Width-ItemHeight,BarHeight);
+			brush.Color=Color.FromArgb(0,143,188);
 
 			float v = (Pos) * ((this.Width-ItemHeight) / Max) + ItemHeight * 0.5f;			
-			e.Graphics.FillEllipse(pen,v-ItemHeight*0.5f,0,ItemHeight,ItemHeight);
-			pen.Dispose();
+			e.Graphics.FillEllipse(brush,v-ItemHeight*0.5f,0,ItemHeight,ItemHeight);
+			brush.Dispose();
 		}
 
 		protected override void OnClientSizeChanged(EventArgs e)
@@ -74,13 +74,11 @@ namespace CALLANOR.UiCtrl
 
 		float Pos2Value(float pos)
 		{
-			float value=Max/(this.Width-ItemHeight)*(pos-ItemHeight*0.5f);
-			return value;
+			return Max/(this.Width-ItemHeight)*(pos-ItemHeight*0.5f);
 		}
 		float Value2Pos(float value)
 		{
-			float pos=(this.Width-ItemHeight)/Max*value+ItemHeight*0.5f;
-			return pos;
+			return (this.Width-ItemHeight)/Max*value+ItemHeight*0.5f;
 		}
 		protected override void OnMouseMove(MouseEventArgs e)
 		{

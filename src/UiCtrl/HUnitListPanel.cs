@@ -86,62 +86,62 @@ namespace CALLANOR.UiCtrl
             {
                 case 0:
                     status = "Ready to run";
-                    g.DrawImage((Image)Resources.warning, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.warning, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(151, 136, 0);
                     break;
                 case 1:
                     status = "Running process";
-                    g.DrawImage((Image)Resources.info, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.info, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(48, 151, 0);
                     break;
                 case 2:
                     status = "Liquid Level Low";
-                    g.DrawImage((Image)Resources.error, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.error, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(160, 0, 0);
                     break;
                 case 3:
                     status = "Liquid Level Low";
-                    g.DrawImage((Image)Resources.error, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.error, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(160, 0, 0);
                     break;
                 case 4:
                     status = "Process Complete";
-                    g.DrawImage((Image)Resources.warning, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.warning, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(151, 136, 0);
                     break;
                 case 5:
                     status = "Overtemp process aborted";
-                    g.DrawImage((Image)Resources.error, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.error, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(160, 0, 0);
                     break;
                 case 6:
                     status = "Heater disabled";
-                    g.DrawImage((Image)Resources.error, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.error, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(160, 0, 0);
                     break;
                 case 7:
                     status = "Tuning A1";
-                    g.DrawImage((Image)Resources.warning, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.warning, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(151, 136, 0);
                     break;
                 case 8:
                     status = "Tuning A2";
-                    g.DrawImage((Image)Resources.warning, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.warning, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(151, 136, 0);
                     break;
                 case 9:
                     status = "Tuning Both";
-                    g.DrawImage((Image)Resources.warning, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.warning, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(151, 136, 0);
                     break;
                 case 10:
                     status = "Low Power";
-                    g.DrawImage((Image)Resources.error, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.error, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(160, 0, 0);
                     break;
                 case 13:
                     status = "Low Power";
-                    g.DrawImage((Image)Resources.error, 6, oypos, 14, 14);
+                    g.DrawImage(Resources.error, 6, oypos, 14, 14);
                     scolor = Color.FromArgb(160, 0, 0);
                     break;
             }

@@ -11,16 +11,16 @@ namespace CALLANOR.Utils
 
         public static void WriteLog(LOGSESSION session, LOGTYPE type, DIRECTION dir, string log)
         {
-            string documentPat = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            string folderPath = documentPat + "/CALLANOR";
+            string documentPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            string folderPath = documentPath + "/CALLANOR";
             if (Directory.Exists(folderPath) == false) Directory.CreateDirectory(folderPath);
-            string logPat = folderPath + "/" + session.ToString().ToLower() + ".log";
+            string logPath = folderPath + "/" + session.ToString().ToLower() + ".log";
 
             if (locker.IsWriterLockHeld) return;
             try
             {
                 locker.AcquireWriterLock(int.MaxValue);
-                using (StreamWriter sw = File.AppendText(logPat))
+                using (StreamWriter sw = File.AppendText(logPath))
                 {
                     sw.WriteLine(DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "," + type.ToString() + "," + dir.ToString() + "," + log);
                 }
