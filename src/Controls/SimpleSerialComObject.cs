@@ -71,7 +71,7 @@ namespace CALLANOR.Controls
 
         public void recievedPingReply()
         {
-            sendSingleCharacterCommand("Sending PING command 0x7", (byte)7);
+            sendSingleCharacterCommand("Sending PING command 0x7", 7);
         }
 
         //send a command to the serial device.
