@@ -175,7 +175,7 @@ namespace CALLANOR.UiCtrl
         private void DrawRow(Graphics g, LogMessage message, float x, float y)
         {
             SolidBrush sbContent = new SolidBrush(ContentColor);
-            Image siginImg = null;
+            Image iconImage = null;
 
             if (message == null) return;
 
@@ -186,15 +186,15 @@ namespace CALLANOR.UiCtrl
                     break;
                 case LOGTYPE.WARNING:
                     sbContent.Color = WarningColor;
-                    siginImg = Resources.warning;
+                    iconImage = Resources.warning;
                     break;
                 case LOGTYPE.ERROR:
                     sbContent.Color = ErrorColor;
-                    siginImg = Resources.error;
+                    iconImage = Resources.error;
                     break;
                 case LOGTYPE.INFO:
                     sbContent.Color = InfoColor;
-                    siginImg = Resources.info;
+                    iconImage = Resources.info;
                     break;
             }
 
@@ -204,9 +204,9 @@ namespace CALLANOR.UiCtrl
                 x += 65;
             }
 
-            if(VisibleIcon && siginImg != null && !message.IsChild)
+            if(VisibleIcon && iconImage != null && !message.IsChild)
             {
-                g.DrawImage(siginImg, x, y + 7, 11, 11);
+                g.DrawImage(iconImage, x, y + 7, 11, 11);
                 x += 15;
             }
 

@@ -9,18 +9,18 @@ namespace CALLANOR.UiCtrl
 	{
 		private int ItemHeight=20;
 		private int BarHeight=15;
-		private float posistion=0;
-		private float maxinum=100;
+		private float position=0;
+		private float maximum=100;
 		
 		public float Pos
 		{
-			get{return posistion;}
-			set{posistion=value;Invalidate();}
+			get{return position;}
+			set{position=value;Invalidate();}
 		}
 		public float Max
 		{
-			get{return maxinum;}
-			set{maxinum=value;Invalidate();}
+			get{return maximum;}
+			set{maximum=value;Invalidate();}
 		}
 		/// <summary>
 		/// 自定义事件处理程序，将滑块值改变的信号通知给相关控件
