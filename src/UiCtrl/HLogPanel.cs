@@ -25,7 +25,6 @@ namespace CALLANOR.UiCtrl
         private int ScrollRadius = 5;
         private float ScrollTop = 0;
         private float ScrollHeight = 50;
-        private float ScrollMax = 0;
         private PointF ScrollBarMousePos;
         private bool ScrollVisible = false;
 

@@ -22,8 +22,6 @@ namespace CALLANOR.UiCtrl
         float ScrollMax = 0;
         float ControlStartPos = 0;
 
-        float PaneTop = 0;
-
         PointF ScrollBarMousePos;
 
         private void UpdateControl()
@@ -133,7 +131,6 @@ namespace CALLANOR.UiCtrl
                         float totalmove = ScrollTop * ScrollMax / (this.ClientSize.Height - ScrollHeight);
                         this.Invalidate();
                         MoveControls(totalmove);
-                        PaneTop = totalmove; 
                     }
                 }
             }
